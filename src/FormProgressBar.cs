@@ -1,0 +1,13 @@
+using System.Windows.Forms;
+using CPS_A6.Data;
+
+namespace CPS_A6
+{
+    // STUB: replaced by the real form.
+    public class FormProgressBar : Form
+    {
+        public FormProgressBar(DataApp data) { }
+        public string portName;
+        public DataApp appData;
+    }
+}

@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+using CPS_A6.Data;
+
+namespace CPS_A6
+{
+    // STUB: replaced by the real form.
+    public class Frm_Dtmf : Form
+    {
+        public Frm_Dtmf(DataApp data) { }
+        public void DtmfDataDisp() { }
+    }
+}
