@@ -3,7 +3,7 @@ using System.IO.Ports;
 namespace CPS_A6
 {
     // STUB: replaced by the real protocol.
-    public class DataProtocol
+    public partial class DataProtocol
     {
         private static byte[] bufFullData = new byte[0x20000];
         public DataProtocol(SerialPort port, DataApp data, OPT_DIR dir) { }
