@@ -362,6 +362,11 @@ namespace CPS_A6
                             // The number is stored from the cell before the type is updated.
                             tdata.dataPbookInfor[index].PbNum = Convert.ToInt32(PhoneView.CurrentRow.Cells[2].Value);
                             tdata.dataPbookInfor[index].PbType = Col_PbType.Items.IndexOf(PhoneView.CurrentCell.Value);
+                            // A contact that is no longer a group call leaves the RX groups.
+                            if (flag)
+                            {
+                                UpDate_RecGrpData(index + 1);
+                            }
                         }
                         break;
                     case 2:
@@ -491,6 +496,9 @@ namespace CPS_A6
             int rowindex = PhoneView.CurrentRow.Index;
             int temp = 0;
             string valuestr = string.Empty;
+            // An edit still open in the row ends now, while the row still maps to its contact;
+            // RemoveAt below would end it against the relinked chain.
+            PhoneView.EndEdit();
 
             valuestr = PhoneView.Rows[rowindex].Cells[0].Value.ToString();
             // Names are kept unique, so the first name match is this row's entry.
