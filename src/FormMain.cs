@@ -2280,6 +2280,8 @@ namespace CPS_A6
         {
             DatRxGrpInfo temp = new DatRxGrpInfo();
             temp.Index = (ushort)this.GetNewRxGrpIndex();
+            temp.RgName = "GroupList" + temp.Index.ToString();
+            temp.Cidx = this.dataApplication.RxGrpTotal;
             temp.Memcount = 0;
             for (int i = 0; i < DatRxGrpInfo.Max_Rx_Grp_List_Member; i++)
             {

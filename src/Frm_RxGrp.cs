@@ -212,7 +212,7 @@ namespace CPS_A6
                 pbID = this.tdata.dataRxGrpInfor[pos].GetPbID(i + 1);
                 this.tdata.dataRxGrpInfor[pos].SetPbID(i, pbID);//收信组发射机赋值
             }
-            this.tdata.dataRxGrpInfor[pos].Memcount = (ushort)mcount;
+            this.tdata.dataRxGrpInfor[pos].Memcount = (ushort)(mcount - 1);
             this.tdata.dataRxGrpInfor[pos].SetPbID(mcount - 1, 0);
 
         }
@@ -279,12 +279,27 @@ namespace CPS_A6
         {
             int i, j, num;
 
+            for (j = 0; j < this.tdata.ChnTotal; j++) //通道0-127
+            {
+                // Channels store the group as a 1-based number, 0 meaning none; channels on
+                // the deleted group drop to 0.
+                if ((pos + 1) == this.tdata.dataChnInfor[j].Rxgrp)
+                {
+                    this.tdata.dataChnInfor[j].Rxgrp = 0;
+                }
+                else if ((pos + 1) < this.tdata.dataChnInfor[j].Rxgrp) //篡改删除后面的
+                {
+                    // Higher group numbers shift down by one to match the move below.
+                    this.tdata.dataChnInfor[j].Rxgrp -= 1;
+                }
+            }
             i = pos;
-            // Groups after pos move down one slot; the final slot is not cleared here, and only
-            // RxGrpTotal marks where the list ends.
+            // Groups after pos move down one slot, keeping Cidx their position; the final slot is
+            // not cleared here, and only RxGrpTotal marks where the list ends.
             for (; i < this.tdata.RxGrpTotal - 1; i++)
             {
                 this.tdata.dataRxGrpInfor[i] = this.tdata.dataRxGrpInfor[i + 1];
+                this.tdata.dataRxGrpInfor[i].Cidx = i;
             }
 
             --this.tdata.RxGrpTotal;
@@ -390,21 +405,6 @@ namespace CPS_A6
             if (this.tdata.RxGrpTotal > 1)
             {
                 FormMain obj = (FormMain)this.ParentForm;
-                for (int i = 0; i < this.tdata.ChnTotal; i++) //通道0-127
-                {
-                    // Channels store the group as a 1-based number, 0 meaning none; channels on
-                    // the deleted group drop to 0.
-                    if ((pos + 1) == this.tdata.dataChnInfor[i].Rxgrp)
-                    {
-                        this.tdata.dataChnInfor[i].Rxgrp = 0;
-                    }
-                    else if ((pos + 1) < this.tdata.dataChnInfor[i].Rxgrp) //篡改删除后面的
-                    {
-                        // Higher group numbers shift down by one to match the move done in
-                        // DelGrp_ReceGrp.
-                        this.tdata.dataChnInfor[i].Rxgrp -= 1;
-                    }
-                }
                 this.DelGrp_ReceGrp(pos);
                 obj.TreeShowRemove(NODETYPE.T_RXLIST, pos);
                 FormMain.frmChn.RefreshRxGroupMenu();
