@@ -137,21 +137,6 @@ namespace CPS_A6
             if (this.tdata.EmergTotal > 1)
             {
                 FormMain parentForm = (FormMain) base.ParentForm;
-                // Channels refer to a list by one-based number. A link to the deleted list becomes
-                // 0 (none), and later links drop by one to follow the shift in DelGrp_Emerg. For
-                // example, deleting list 2 of 4 turns 2 into 0, 3 into 2 and 4 into 3.
-                for (int i = 0; i < this.tdata.ChnTotal; i++)
-                {
-                    if (this.tdata.dataChnInfor[i].Emerglist == (pos + 1))
-                    {
-                        this.tdata.dataChnInfor[i].Emerglist = 0;
-                        continue;
-                    }
-                    if (this.tdata.dataChnInfor[i].Emerglist > (pos + 1))
-                    {
-                        this.tdata.dataChnInfor[i].Emerglist--;
-                    }
-                }
                 this.DelGrp_Emerg(pos);
                 parentForm.TreeShowRemove(NODETYPE.T_EMERG, pos);
                 FormMain.frmChn.RefreshEmergMenu();
@@ -226,13 +211,28 @@ namespace CPS_A6
         }
 
         /// <summary>
-        /// Shifts the later profiles down one slot and lowers the count. The slot past the new end
+        /// Moves the channels' links, shifts the later profiles down one slot and lowers the count. The slot past the new end
         /// keeps its old contents.
         /// </summary>
         public void DelGrp_Emerg(int pos)
         {
             int num = 0;
             num = pos;
+            // Channels refer to a list by one-based number. A link to the deleted list becomes
+            // 0 (none), and later links drop by one to follow the shift below. For
+            // example, deleting list 2 of 4 turns 2 into 0, 3 into 2 and 4 into 3.
+            for (int i = 0; i < this.tdata.ChnTotal; i++)
+            {
+                if (this.tdata.dataChnInfor[i].Emerglist == (pos + 1))
+                {
+                    this.tdata.dataChnInfor[i].Emerglist = 0;
+                    continue;
+                }
+                if (this.tdata.dataChnInfor[i].Emerglist > (pos + 1))
+                {
+                    this.tdata.dataChnInfor[i].Emerglist--;
+                }
+            }
             for (int i = num; i < (this.tdata.EmergTotal - 1); i++)
             {
                 this.tdata.dataEmergInfor[i] = this.tdata.dataEmergInfor[i + 1];
