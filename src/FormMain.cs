@@ -1107,6 +1107,10 @@ namespace CPS_A6
         }
         private bool JubgeNodeSelect(NODETYPE nType)
         {
+            if (this.TreeShow.SelectedNode == null)
+            {
+                return false;   // Mono selects no node after the last node of the tree is removed.
+            }
             int level = this.TreeShow.SelectedNode.Level;
             switch (nType)
             {
@@ -1791,7 +1795,9 @@ namespace CPS_A6
                 }
                 else if (temp1 == 2)
                 {
-                    switch (this.TreeShow.SelectedNode.Index)
+                    // Add is for the group-list and emergency nodes of DMR service only, not for the
+                    // zones, channels and scan lists at the same indexes, which are deleted below.
+                    switch (this.TreeShow.SelectedNode.Parent.Index == 4 ? this.TreeShow.SelectedNode.Index : -1)
                     {
                         case 2:
                             this.AddReceGrpData();
