@@ -38,7 +38,7 @@ namespace CPS_A6
                 { "ElseCombobox", ElseCombobox }, { "GenCoBox", GenCoBox }, { "ChnCoBox", ChnCoBox },
                 { "ScanCoBox", ScanCoBox }, { "PbookCoBox", PbookCoBox }, { "EmergCombobox", EmergCombobox }
             };
-            string path = Path.Combine(Path.Combine(Application.StartupPath, "Language"), lang + ".ini");
+            string path = Path.Combine(Path.Combine(Path.GetDirectoryName(typeof(LanguageSel).Assembly.Location), "Language"), lang + ".ini");
             string[] lines;
             try
             {
