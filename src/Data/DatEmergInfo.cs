@@ -15,7 +15,7 @@ namespace CPS_A6.Data
         private ushort replyChn = 0;
         private int impoliteness = 15;
         private int politeness = 0;
-        private int hotMic = 0;
+        private int hotMic = 10;
 
         public byte Index { get => this.index; set => this.index = value; }
         public string ExgName { get => this.exgName; set => this.exgName = value; }
