@@ -172,6 +172,7 @@ namespace CPS_A6
             DataProtocol.InitbufFullData();
 #endif
             this.TreeViewShow_Init();
+            this.changeFormLanguage();
 
             this.CreateInitDevice();
 
@@ -182,8 +183,6 @@ namespace CPS_A6
             frmDevInfo.MdiParent = this;
             frmDevInfo.Location = new System.Drawing.Point(0, 0);
             frmDevInfo.Show();
-
-            this.changeFormLanguage();
 
             frmKeySet = Frm_KeySet.getInstance(this, this.dataApplication);
             frmZone = Frm_Zone.getInstance(this, this.dataApplication);
