@@ -925,6 +925,7 @@ namespace CPS_A6
             UpDate_ZoneData(num);
             UpDate_EmergData(num + 1);
             UpDate_ScanData(num);
+            UpDate_RoamingData(num);
         }
 
         /// <summary>
