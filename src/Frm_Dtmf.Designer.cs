@@ -369,6 +369,7 @@ namespace CPS_A6
             resources.GetString("coBox_Mode.Items"),
             resources.GetString("coBox_Mode.Items1")});
             this.coBox_Mode.Name = "coBox_Mode";
+            this.coBox_Mode.SelectedIndexChanged += new System.EventHandler(this.Dec_ValueChanged);
             // 
             // label15
             // 
@@ -386,6 +387,7 @@ namespace CPS_A6
             resources.GetString("coBox_DecType.Items2"),
             resources.GetString("coBox_DecType.Items3")});
             this.coBox_DecType.Name = "coBox_DecType";
+            this.coBox_DecType.SelectedIndexChanged += new System.EventHandler(this.Dec_ValueChanged);
             // 
             // label16
             // 
@@ -401,6 +403,7 @@ namespace CPS_A6
             resources.GetString("coBox_Ack.Items"),
             resources.GetString("coBox_Ack.Items1")});
             this.coBox_Ack.Name = "coBox_Ack";
+            this.coBox_Ack.SelectedIndexChanged += new System.EventHandler(this.Dec_ValueChanged);
             // 
             // label17
             // 
@@ -434,6 +437,7 @@ namespace CPS_A6
             0,
             0});
             this.Num_AckDly.Name = "Num_AckDly";
+            this.Num_AckDly.ValueChanged += new System.EventHandler(this.Dec_ValueChanged);
             // 
             // label19
             // 
@@ -489,6 +493,7 @@ namespace CPS_A6
             this.Controls.Add(this.grp_Sys);
             this.Name = "Frm_Dtmf";
             this.ShowIcon = false;
+            this.Activated += new System.EventHandler(this.Frm_Dtmf_Activated);
             this.Load += new System.EventHandler(this.Frm_Dtmf_Load);
             ((System.ComponentModel.ISupportInitialize)(this.Num_ResetTime)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.Num_NextCodeInt)).EndInit();

@@ -55,6 +55,15 @@ namespace CPS_A6
         }
 
         /// <summary>
+        /// Shown again when the screen is clicked, so channels renamed or deleted meanwhile are
+        /// current in the reply-channel list.
+        /// </summary>
+        private void Frm_Dtmf_Activated(object sender, EventArgs e)
+        {
+            DecDataDisp(posIdx - 1);
+        }
+
+        /// <summary>
         /// Shows the system settings and the decode entry on display; each edit goes straight
         /// to the data.
         /// </summary>
@@ -100,21 +109,17 @@ namespace CPS_A6
             DatDtmfDecInfo dec = tdata.dataDtmfDec[pos];
             posIdx = pos + 1;
 
-            coBox_Mode.DataBindings.Clear();
-            coBox_DecType.DataBindings.Clear();
-            coBox_Ack.DataBindings.Clear();
-            Num_AckDly.DataBindings.Clear();
-
-            coBox_Mode.DataBindings.Add("SelectedIndex", dec, "Mode", false, DataSourceUpdateMode.OnPropertyChanged);
-            coBox_DecType.DataBindings.Add("SelectedIndex", dec, "DecType", false, DataSourceUpdateMode.OnPropertyChanged);
-            coBox_Ack.DataBindings.Add("SelectedIndex", dec, "AckNo", false, DataSourceUpdateMode.OnPropertyChanged);
-            Num_AckDly.DataBindings.Add("Value", dec, "AckDly", false, DataSourceUpdateMode.OnPropertyChanged);
-
+            // Filled without bindings: Mono keeps a cleared binding listening, so rebinding the
+            // controls to another entry would write each change into the earlier entries too.
+            initFlg = false;
+            coBox_Mode.SelectedIndex = dec.Mode;
+            coBox_DecType.SelectedIndex = dec.DecType;
+            coBox_Ack.SelectedIndex = dec.AckNo;
+            Num_AckDly.Value = dec.AckDly;
             tBox_Code.Text = dec.Code;
 
             // Reply channel: item 0 is "none", then the used channels. ReplyChn holds the slot
             // number plus one, 0 for none, as the emergency entries do.
-            initFlg = false;
             coBox_RlyChn.DataSource = null;
             RlyCh.Clear();
             string str = null;
@@ -141,6 +146,19 @@ namespace CPS_A6
             btn_Last.Enabled = posIdx > 1;
             btn_Next.Enabled = posIdx < DataApp.DtmfDecNum;
             btn_End.Enabled = posIdx < DataApp.DtmfDecNum;
+        }
+
+        private void Dec_ValueChanged(object sender, EventArgs e)
+        {
+            if (!initFlg)
+            {
+                return;
+            }
+            DatDtmfDecInfo dec = tdata.dataDtmfDec[posIdx - 1];
+            dec.Mode = coBox_Mode.SelectedIndex;
+            dec.DecType = coBox_DecType.SelectedIndex;
+            dec.AckNo = coBox_Ack.SelectedIndex;
+            dec.AckDly = (int)Num_AckDly.Value;
         }
 
         private void coBox_RlyChn_SelectedIndexChanged(object sender, EventArgs e)

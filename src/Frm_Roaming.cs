@@ -53,11 +53,22 @@ namespace CPS_A6
         }
 
         /// <summary>
-        /// Shown again on each activation, so channels renamed or deleted meanwhile are current.
+        /// Shown again when the screen is clicked, so channels renamed or deleted meanwhile are
+        /// current.
         /// </summary>
         private void Frm_Roaming_Activated(object sender, EventArgs e)
         {
             RoamDataDisp(posIdx - 1);
+        }
+
+        /// <summary>
+        /// FormMain brings the open screen back through this when it is chosen again; Mono raises
+        /// no Activated then, so the list is shown again here.
+        /// </summary>
+        public new void BringToFront()
+        {
+            RoamDataDisp(posIdx - 1);
+            base.BringToFront();
         }
 
         /// <summary>
