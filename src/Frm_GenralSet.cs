@@ -111,7 +111,7 @@ namespace CPS_A6
             tBox_RadioName.DataBindings.Add("Text", tdata, "Radioname"
                 , false, DataSourceUpdateMode.OnPropertyChanged);
 
-            tBox_RadioID.DataBindings.Add("Text", tdata, "RadioID", false 
+            tBox_RadioID.DataBindings.Add("Text", tdata, "RadioID", true 
                 , DataSourceUpdateMode.OnPropertyChanged);
 
             coBox_Tot.DataBindings.Add("SelectedIndex", tdata, "Tot", false
