@@ -208,8 +208,8 @@ namespace CPS_A6
 			int currentCellAddress;
 			string text = "";
 			currentCellAddress = this.MsgGridView.CurrentCell.RowIndex;
-			// A cleared cell gets back the stored text instead of saving null.
-			if (this.MsgGridView.Rows[currentCellAddress].Cells[1].Value == null)
+			// A cleared cell (null, or "" under Mono) gets back the stored text instead of saving it.
+			if (string.IsNullOrEmpty(this.MsgGridView.Rows[currentCellAddress].Cells[1].Value as string))
 			{
 				this.MsgGridView.Rows[currentCellAddress].Cells[1].Value = this.tdata.dataMsgInfo[currentCellAddress].MsgCont;
 			}
@@ -230,13 +230,18 @@ namespace CPS_A6
 			if (num2 < DatMsgInfo.Max_ShortMsg_List_Len)
 			{
 				num = this.GetNewMsgAddr();
+				// Key Message values are row numbers: rows from the new one on move down one.
+				for (int i = 0; i < 5; i++)
+					if (this.tdata.dataPushTalk[i].CallType == 1 && this.tdata.dataPushTalk[i].Message >= num)
+						this.tdata.dataPushTalk[i].Message++;
 				text = "Message " + num.ToString();
 				// Slot num - 1 is the one emptied by GetNewMsgAddr.
 				this.tdata.dataMsgInfo[num - 1].Index = (byte)num;
 				this.tdata.dataMsgInfo[num - 1].Len = (byte)System.Text.Encoding.Default.GetBytes(text).Length;
 				this.tdata.dataMsgInfo[num - 1].MsgCont = text;
 				this.tdata.MsgTotal++;
-				this.MsgGridView.Rows.Add();
+				num2 = num - 1;
+				this.MsgGridView.Rows.Insert(num2, 1);
 				this.MsgGridView.Rows[num2].Cells[0].Value = num;
 				this.MsgGridView.Rows[num2].Cells[1].Value = text;
 				this.MsgGridView.CurrentCell = this.MsgGridView.Rows[num2].Cells[0];
