@@ -50,9 +50,10 @@ namespace CPS_A6
         private void EncryptGridView_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             int rowIndex = this.dgv_NormalEnc.CurrentCell.RowIndex;
-            if (this.dgv_NormalEnc.Rows[rowIndex].Cells[1].Value == null)
+            if (string.IsNullOrEmpty(this.dgv_NormalEnc.Rows[rowIndex].Cells[1].Value as string))
             {
-                // A cleared cell is saved as "FFFF", so SetNorEncDat never receives null.
+                // A cleared cell (null, or "" under Mono) is saved as "FFFF", so SetNorEncDat
+                // never receives null or an empty key.
                 this.dgv_NormalEnc.Rows[rowIndex].Cells[1].Value = "FFFF";
             }
             this.Enset.SetNorEncDat(rowIndex, this.dgv_NormalEnc.Rows[rowIndex].Cells[1].Value.ToString());
