@@ -1807,6 +1807,10 @@ namespace CPS_A6
                     {
                         case 2:
                             frmZone.DelGrp_Zone(this.TreeShow.SelectedNode.Index);
+                            if (frmGSet != null)
+                            {
+                                frmGSet.RefreshWorkZone();
+                            }
                             this.TreeShow.SelectedNode.Remove();
                             if (this.JubgeNodeSelect(NODETYPE.T_ZONE))
                             {
