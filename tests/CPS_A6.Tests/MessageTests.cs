@@ -18,7 +18,7 @@ namespace CPS_A6.Tests
         [Fact]
         public void AddedAndEditedMessagesAreStoredAndShownAgain()
         {
-            FormMain main = SettingsTests.Start();
+            FormMain main = Ui.StartMain();
             DataApp data = Ui.Get<DataApp>(main, "dataApplication");
             SettingsTests.ClickNode(main, 4, 4);
             Ui.Call(FormMain.frmMsg, "AddMsg_Click", null, System.EventArgs.Empty);
@@ -43,7 +43,7 @@ namespace CPS_A6.Tests
         [Fact]
         public void DeleteRenumbersMessageKeysAndAddFillsTheLowestFreeNumber()
         {
-            FormMain main = SettingsTests.Start();
+            FormMain main = Ui.StartMain();
             DataApp data = Ui.Get<DataApp>(main, "dataApplication");
             Ui.Click(main, "mS_Edit_Sms");
             for (int i = 0; i < 4; i++)
@@ -73,7 +73,7 @@ namespace CPS_A6.Tests
         [Fact]
         public void AddStopsWhenTheListIsFull()
         {
-            FormMain main = SettingsTests.Start();
+            FormMain main = Ui.StartMain();
             DataApp data = Ui.Get<DataApp>(main, "dataApplication");
             Ui.Click(main, "mS_Edit_Sms");
             Button add = Ui.Get<Button>(FormMain.frmMsg, "AddMsg");

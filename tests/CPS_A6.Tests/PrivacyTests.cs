@@ -19,7 +19,7 @@ namespace CPS_A6.Tests
         [Fact]
         public void TenKeysAreStoredAndShownAgain()
         {
-            FormMain main = SettingsTests.Start();
+            FormMain main = Ui.StartMain();
             DataApp data = Ui.Get<DataApp>(main, "dataApplication");
             SettingsTests.ClickNode(main, 4, 5);
             DataGridView grid = Edit(main, 2, "12AB34CD");
@@ -38,7 +38,7 @@ namespace CPS_A6.Tests
         [Fact]
         public void KeysTakeHexOnlyAndAClearedKeyIsFFFF()
         {
-            FormMain main = SettingsTests.Start();
+            FormMain main = Ui.StartMain();
             DataApp data = Ui.Get<DataApp>(main, "dataApplication");
             Ui.Click(main, "mS_Edit_Encrypt");
             DataGridView grid = Edit(main, 0, "1234");

@@ -1,4 +1,3 @@
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using CPS_A6.Data;
@@ -13,27 +12,6 @@ namespace CPS_A6.Tests
     /// </summary>
     public class SettingsTests
     {
-        /// <summary>
-        /// The test host runs from the SDK's folder, where FormMain finds no Language folder; the
-        /// screen reads GenCoBox, so those texts come from the copy beside the tests.
-        /// </summary>
-        internal static FormMain Start()
-        {
-            string section = "";
-            foreach (string line in File.ReadAllLines(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Language", "Chinese.ini")))
-            {
-                if (line.StartsWith("["))
-                {
-                    section = line;
-                }
-                else if (section == "[GenCoBox]" && line.Contains("="))
-                {
-                    LanguageSel.GenCoBox[line.Split('=')[0]] = line.Split('=')[1];
-                }
-            }
-            return Ui.StartMain();
-        }
-
         internal static void ClickNode(FormMain main, params int[] path)
         {
             TreeView tree = Ui.Get<TreeView>(main, "TreeShow");
@@ -69,7 +47,7 @@ namespace CPS_A6.Tests
         [Fact]
         public void EveryBoundValueIsStoredAndShownAgain()
         {
-            FormMain main = Start();
+            FormMain main = Ui.StartMain();
             ClickNode(main, 1, 0);
             DatGenSetInfo data = Ui.Get<DataApp>(main, "dataApplication").dataGenSetInfor;
             Control[] bound = Bound(FormMain.frmGSet);
@@ -93,7 +71,7 @@ namespace CPS_A6.Tests
         [Fact]
         public void ToneVoxAndKeyLockSwitchesEnableTheirOptions()
         {
-            FormMain main = Start();
+            FormMain main = Ui.StartMain();
             Ui.Click(main, "mS_Edit_bSet");
             Frm_GenralSet frm = FormMain.frmGSet;
             Assert.True(Ui.Get<CheckBox>(frm, "cBox_MsgTone").Enabled);
@@ -117,7 +95,7 @@ namespace CPS_A6.Tests
         [Fact]
         public void RadioNameIsCutTo16BytesAndIdTakesDigitsUpToTheCap()
         {
-            FormMain main = Start();
+            FormMain main = Ui.StartMain();
             Ui.Click(main, "mS_Edit_bSet");
             DatGenSetInfo data = Ui.Get<DataApp>(main, "dataApplication").dataGenSetInfor;
             TextBox name = Ui.Get<TextBox>(FormMain.frmGSet, "tBox_RadioName");
@@ -148,10 +126,10 @@ namespace CPS_A6.Tests
         [Fact]
         public void WorkZoneListFollowsAddedAndDeletedZones()
         {
-            FormMain main = Start();
+            FormMain main = Ui.StartMain();
             ClickNode(main, 1, 0);
             ComboBox zones = Ui.Get<ComboBox>(FormMain.frmGSet, "Cobox_WorkZone");
-            Assert.Equal(1, zones.Items.Count);
+            Assert.Single(zones.Items);
             TreeView tree = Ui.Get<TreeView>(main, "TreeShow");
             tree.SelectedNode = tree.Nodes[0].Nodes[2];
             Ui.Call(main, "ctMenuList_Click", null, System.EventArgs.Empty);
