@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using CPS_A6.Data;
@@ -7,6 +8,8 @@ namespace CPS_A6.Tests
 {
     public class DtmfRoamingTests
     {
+        private static readonly string Ini = Path.Combine(Application.StartupPath, "Setting.ini");
+
         private static T Ctl<T>(Form form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true)[0];
@@ -90,7 +93,10 @@ namespace CPS_A6.Tests
         [Fact]
         public void RoamingScreenKeepsEveryChange()
         {
+            File.WriteAllText(Ini, "[Config]\ncom=COM1\nlang=Chinese\nRecord=True\n");
             FormMain main = Ui.StartMain();
+            File.Delete(Ini);
+            Assert.True(Ui.Get<ToolStripItem>(main, "mS_Edit_Roaming").Available);
             DataApp data = Ui.Get<DataApp>(main, "dataApplication");
             Frm_Roaming frm = OpenRoaming(main);
             Ctl<NumericUpDown>(frm, "Num_EntryRssi").Value = 90;
