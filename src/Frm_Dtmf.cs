@@ -25,7 +25,7 @@ namespace CPS_A6
         /// </summary>
         private int posIdx = 1;
         /// <summary>
-        /// While false, the reply-channel combo is being filled and is not written back.
+        /// While false, the decode entry is being shown and its controls are not written back.
         /// </summary>
         private bool initFlg = false;
         private List<string> RlyCh = new List<string>();
