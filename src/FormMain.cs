@@ -1217,7 +1217,6 @@ namespace CPS_A6
             byte[] buff = new byte[0x20000];
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
-                this.filePath = openFileDialog.FileName;
                 if (!File.Exists(openFileDialog.FileName))
                 {
                     string strKey = "FileNone";
@@ -1236,6 +1235,7 @@ namespace CPS_A6
                     SerialPort commport = new SerialPort();
                     DataProtocol dataProtocol = new DataProtocol(commport, this.dataApplication, OPT_DIR.DIR_READ);
                     this.dataApplication = dataProtocol.SetbufFullData(buff, buff.Length);
+                    this.filePath = openFileDialog.FileName;
 
                     this.DispAllData();
                 }
@@ -2576,6 +2576,14 @@ namespace CPS_A6
             if (frmRoam != null)
             {
                 frmRoam.Close();
+            }
+            if (frmMenu != null)
+            {
+                frmMenu.Close();
+            }
+            if (frmDtmf != null)
+            {
+                frmDtmf.Close();
             }
             this.DispFrmDevInfo(this.TreeShow.Nodes[0].Nodes[0].Text);
         }
