@@ -2541,6 +2541,10 @@ namespace CPS_A6
             {
                 frmKeySet.Close();
             }
+            if (frmMenu != null)
+            {
+                frmMenu.Close();
+            }
             if (frmChn != null)
             {
                 frmChn.Close();
