@@ -2591,10 +2591,6 @@ namespace CPS_A6
             {
                 frmRoam.Close();
             }
-            if (frmMenu != null)
-            {
-                frmMenu.Close();
-            }
             if (frmDtmf != null)
             {
                 frmDtmf.Close();
