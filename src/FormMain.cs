@@ -1220,7 +1220,6 @@ namespace CPS_A6
             byte[] buff = new byte[0x20000];
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
-                this.filePath = openFileDialog.FileName;
                 if (!File.Exists(openFileDialog.FileName))
                 {
                     string strKey = "FileNone";
@@ -1239,6 +1238,7 @@ namespace CPS_A6
                     SerialPort commport = new SerialPort();
                     DataProtocol dataProtocol = new DataProtocol(commport, this.dataApplication, OPT_DIR.DIR_READ);
                     this.dataApplication = dataProtocol.SetbufFullData(buff, buff.Length);
+                    this.filePath = openFileDialog.FileName;
 
                     this.DispAllData();
                 }
@@ -2540,6 +2540,10 @@ namespace CPS_A6
             {
                 frmKeySet.Close();
             }
+            if (frmMenu != null)
+            {
+                frmMenu.Close();
+            }
             if (frmChn != null)
             {
                 frmChn.Close();
@@ -2585,6 +2589,10 @@ namespace CPS_A6
             if (frmRoam != null)
             {
                 frmRoam.Close();
+            }
+            if (frmDtmf != null)
+            {
+                frmDtmf.Close();
             }
             this.DispFrmDevInfo(this.TreeShow.Nodes[0].Nodes[0].Text);
         }
