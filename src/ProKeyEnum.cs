@@ -25,7 +25,7 @@ namespace CPS_A6
         public const int KEY_FUNC_TORCH = 14;
 
         public static string[] KeyFunc_CN = { "无", "扫描", "声控", "监听", "脱网", "功率选择", "紧急报警", "一键通1", "一键通2", "一键通3", "一键通4", "一键通5", "区域加", "区域减", "手电筒" };
-        public static string[] KeyFunc_EN = { "None", "Scan", "VOX", "Monitor", "Talk Around", "Power Select", "Emergency", "Push To Talk 1", "Push To Talk 2", "Push To Talk 3", "Push To Talk 4", "Push To Talk 5", "Zone Up", "Zone Down", "Torch" };
+        public static string[] KeyFunc_EN = { "None", "Scan", "VOX", "Monitor", "Talk Around", "Power Select", "Emergency", "One Touch 1", "One Touch 2", "One Touch 3", "One Touch 4", "One Touch 5", "Zone Up", "Zone Down", "Torch" };
         public static string[] KeyFunc_KN = KeyFunc_EN;
 
         public static List<string> Short1Pkey = new List<string>();
