@@ -1024,6 +1024,15 @@ namespace CPS_A6
                     case 0:
                         this.DispFrmDevInfo(e.Node.Text);
                         break;
+                    case 2:
+                        this.DispFrmZone(e.Node.Text, -1);
+                        break;
+                    case 3:
+                        this.DispFrmChn(e.Node.Text, -1);
+                        break;
+                    case 5:
+                        this.DispFrmScan(e.Node.Text, -1);
+                        break;
                     case 7:
                         this.DispFrmDtmf(e.Node.Text);
                         break;

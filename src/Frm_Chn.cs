@@ -106,6 +106,17 @@ namespace CPS_A6
         /// </summary>
         private void bingDingTheControls(int pos)
         {
+            // Mono keeps a cleared binding listening to its control, so the old ones are switched off.
+            foreach (GroupBox grp in new GroupBox[] { grp1, grp2, grp3 })
+            {
+                foreach (Control ctl in grp.Controls)
+                {
+                    foreach (Binding bind in ctl.DataBindings)
+                    {
+                        bind.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+                    }
+                }
+            }
             coBox_ChnType.DataBindings.Clear();
             coBox_BandWide.DataBindings.Clear();
             coBox_Power.DataBindings.Clear();
@@ -1086,7 +1097,7 @@ namespace CPS_A6
         private void tBox_Chnname_Leave(object sender, EventArgs e)
         {
             int i;
-            FormMain father = (FormMain)this.ParentForm;
+            FormMain father = (FormMain)this.MdiParent;    // still set when the box is left as the window closes
 
             // An empty name is refused and the stored name is put back.
             if (tBox_Chnname.Text == "")
@@ -1096,11 +1107,11 @@ namespace CPS_A6
             }
             else
             {
-                // Only the first ChnTotal slots are checked for a duplicate name. Entries are
-                // compared by ChanIndex, so the channel may keep its own name.
-                for (i = 0; i < tdata.ChnTotal; i++)
+                // Every used slot is checked for a duplicate name. Entries are compared by
+                // ChanIndex, so the channel may keep its own name.
+                for (i = 0; i < DatChannelInfo.Max_Chn_Num; i++)
                 {
-                    if(tdata.dataChnInfor[i].ChnName != "")
+                    if(tdata.dataChnInfor[i].ChanIndex != 65535)
                     {
                         if (tBox_Chnname.Text == tdata.dataChnInfor[i].ChnName &&
                            (!(tdata.dataChnInfor[pAddr].ChanIndex == tdata.dataChnInfor[i].ChanIndex)))

@@ -148,8 +148,23 @@ namespace CPS_A6
 
         public void DelGrp_Scan(int pos)
         {
-            int i;
+            int i, idx;
             int posCnt = pos;
+
+            // Channels hold a 1-based list number, with 0 meaning none. Deleting list 2 of 4
+            // clears channels on 2 and renumbers 3 and 4 to 2 and 3, matching the compaction
+            // below (the tree's Delete and the Delete button both come here).
+            for (idx = 0; idx < DatChannelInfo.Max_Chn_Num; idx++)
+            {
+                if (tdata.dataChnInfor[idx].Scanlist == (pos + 1))
+                {
+                    tdata.dataChnInfor[idx].Scanlist = 0;
+                }
+                else if (tdata.dataChnInfor[idx].Scanlist > (pos + 1))
+                {
+                    tdata.dataChnInfor[idx].Scanlist -= 1;
+                }
+            }
 
             // This compacts the array by shifting later lists down one slot. The old last slot
             // keeps its entry but falls outside ScanTotal.
@@ -247,6 +262,11 @@ namespace CPS_A6
                     break;
                 }
             }
+            // Mono keeps a list's old position even past the end of the shorter list: refresh it.
+            foreach (object list in new object[] { Pri1List, Pri2List, TxChList })
+            {
+                ((CurrencyManager)BindingContext[list]).Refresh();
+            }
             coBox_Pri1Ch.DataSource = Pri1List;
             coBox_Pri2Ch.DataSource = Pri2List;
             coBox_TxCh.DataSource = TxChList;
@@ -273,16 +293,16 @@ namespace CPS_A6
         }
 
         /// <summary>
-        /// Returns ChnTotal when no name matches, and the first match when names repeat. Only the
-        /// first ChnTotal entries are searched.
+        /// Returns Max_Chn_Num when no name matches, and the first match when names repeat. Only
+        /// used slots are searched.
         /// </summary>
         private int GetChnAddr_ByChnName(string name)
         {
             int i = 0;
 
-            for (i = 0; i < tdata.ChnTotal; i++)
+            for (i = 0; i < DatChannelInfo.Max_Chn_Num; i++)
             {
-                if (tdata.dataChnInfor[i].ChnName == name)
+                if (tdata.dataChnInfor[i].ChanIndex != 0xFFFF && tdata.dataChnInfor[i].ChnName == name)
                 {
                     break;
                 }
@@ -383,12 +403,16 @@ namespace CPS_A6
             pri2Pos = tdata.dataScanInfor[posIdx - 1].Prior2Chan;
 
             /* 更新相关combobox内容 */
+            initFlg = false;    // rebinding writes nothing; the stored channels are reselected below
             coBox_Pri1Ch.DataSource = null;
             coBox_Pri2Ch.DataSource = null;
             Pri1List.Remove(str);
             Pri2List.Remove(str);
+            ((CurrencyManager)BindingContext[Pri1List]).Refresh();   // as in AddChannelToListbox
+            ((CurrencyManager)BindingContext[Pri2List]).Refresh();
             coBox_Pri1Ch.DataSource = Pri1List;
             coBox_Pri2Ch.DataSource = Pri2List;
+            initFlg = true;
             
             // If the removed channel was the priority channel, the box falls back to None.
             // Otherwise the stored channel is reselected at its new index.
@@ -563,7 +587,7 @@ namespace CPS_A6
         {
             int i, pos;
             int pos_old = 0;
-            FormMain frmMain = (FormMain)ParentForm;
+            FormMain frmMain = (FormMain)MdiParent;    // still set when the box is left as the window closes
             pos = posIdx - 1;
 
             // An empty name is rejected by restoring the stored one. A name used by another list
@@ -609,28 +633,13 @@ namespace CPS_A6
 
         private void btn_ListDel_Click(object sender, EventArgs e)
         {
-            int idx, pos;
+            int pos;
             FormMain frmMain = (FormMain)ParentForm;
 
             pos = posIdx - 1;
 
             if (tdata.ScanTotal > 1)
             {
-                // Channels hold a 1-based list number, with 0 meaning none. Deleting list 2 of 4
-                // clears channels on 2 and renumbers 3 and 4 to 2 and 3, matching the compaction
-                // in DelGrp_Scan.
-                for (idx = 0; idx < tdata.ChnTotal; idx++)
-                {
-                    if (tdata.dataChnInfor[idx].Scanlist == (pos + 1))
-                    {
-                        tdata.dataChnInfor[idx].Scanlist = 0;
-                    }
-                    else if (tdata.dataChnInfor[idx].Scanlist > (pos + 1))
-                    {
-                        tdata.dataChnInfor[idx].Scanlist -= 1;
-                    }
-                }
-
                 DelGrp_Scan(pos);
                 frmMain.TreeShowRemove(NODETYPE.T_SCAN, pos);
                 FormMain.frmChn.RefreshScanMenu();

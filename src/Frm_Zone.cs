@@ -300,13 +300,13 @@ namespace CPS_A6
         /////////////////////////////////////
         private int GetChnAddr_ByChnName(string name)
         {
-            // Returns the first channel with this name among the first ChnTotal slots, so
-            // duplicate names resolve to the lowest index. Returns ChnTotal when no name matches.
+            // Returns the first used slot with this name, so duplicate names resolve to the lowest
+            // index. Returns Max_Chn_Num when no name matches.
             int i;
 
-            for (i = 0; i < tdata.ChnTotal; i++)
+            for (i = 0; i < DatChannelInfo.Max_Chn_Num; i++)
             {
-                if (tdata.dataChnInfor[i].ChnName == name)
+                if (tdata.dataChnInfor[i].ChanIndex != 65535 && tdata.dataChnInfor[i].ChnName == name)
                 {
                     break;
                 }
@@ -471,7 +471,7 @@ namespace CPS_A6
             int j;
             int count = 0;
             int idx;
-            FormMain father = (FormMain)this.ParentForm;
+            FormMain father = (FormMain)this.MdiParent;    // still set when the box is left as the window closes
 
             //先得到当前下标,使用当前下标的项和其他项目比较
             idx = posIdx - 1;

@@ -1,7 +1,7 @@
 namespace CPS_A6.Data
 {
     /// <summary>
-    /// One scan list: its channel IDs (1-based, 0 is an empty place), the two priority channels
+    /// One scan list: its channels as slot indexes of dataChnInfor, the two priority channels
     /// with their modes, the designated TX channel and the hang times in 500 ms steps.
     /// </summary>
     public class DatScanInfo
@@ -20,7 +20,7 @@ namespace CPS_A6.Data
         private ushort txDesignedChan = 0;
         private byte hangTime = 0;
         private byte txHangTime = 0;
-        private int[] chn = new int[Max_Scan_Chn];
+        private int[] chn = new int[Max_Scan_Chn + 1];   // Frm_Scan's delete reads one past a full list
 
         public string ScanName { get => this.scanName; set => this.scanName = value; }
         public byte ListIndex { get => this.listIndex; set => this.listIndex = value; }

@@ -1,7 +1,7 @@
 namespace CPS_A6.Data
 {
     /// <summary>
-    /// One zone: its name and the channel IDs (1-based, 0 is an empty place) in order.
+    /// One zone: its name and its channels in order, as slot indexes of dataChnInfor.
     /// </summary>
     public class DatZoneInfo
     {
@@ -13,7 +13,7 @@ namespace CPS_A6.Data
         private ushort zoneIdx = 0;
         private int chnNum = 0;
         private int cidx = 0;
-        private int[] chn = new int[Zone_Max_Chn_Num];
+        private int[] chn = new int[Zone_Max_Chn_Num + 1];   // Frm_Zone's delete reads one past a full list
 
         public string ZoneName { get => this.zoneName; set => this.zoneName = value; }
         public ushort ZoneIdx { get => this.zoneIdx; set => this.zoneIdx = value; }
