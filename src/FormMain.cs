@@ -1230,7 +1230,6 @@ namespace CPS_A6
             byte[] buff = new byte[0x20000];
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
-                this.filePath = openFileDialog.FileName;
                 if (!File.Exists(openFileDialog.FileName))
                 {
                     string strKey = "FileNone";
@@ -1249,6 +1248,7 @@ namespace CPS_A6
                     SerialPort commport = new SerialPort();
                     DataProtocol dataProtocol = new DataProtocol(commport, this.dataApplication, OPT_DIR.DIR_READ);
                     this.dataApplication = dataProtocol.SetbufFullData(buff, buff.Length);
+                    this.filePath = openFileDialog.FileName;
 
                     this.DispAllData();
                 }
@@ -1822,6 +1822,10 @@ namespace CPS_A6
                     {
                         case 2:
                             frmZone.DelGrp_Zone(this.TreeShow.SelectedNode.Index);
+                            if (frmGSet != null)
+                            {
+                                frmGSet.RefreshWorkZone();
+                            }
                             this.TreeShow.SelectedNode.Remove();
                             if (this.JubgeNodeSelect(NODETYPE.T_ZONE))
                             {
@@ -2546,6 +2550,10 @@ namespace CPS_A6
             {
                 frmKeySet.Close();
             }
+            if (frmMenu != null)
+            {
+                frmMenu.Close();
+            }
             if (frmChn != null)
             {
                 frmChn.Close();
@@ -2591,6 +2599,14 @@ namespace CPS_A6
             if (frmRoam != null)
             {
                 frmRoam.Close();
+            }
+            if (frmMenu != null)
+            {
+                frmMenu.Close();
+            }
+            if (frmDtmf != null)
+            {
+                frmDtmf.Close();
             }
             this.DispFrmDevInfo(this.TreeShow.Nodes[0].Nodes[0].Text);
         }
