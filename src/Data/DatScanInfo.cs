@@ -20,7 +20,7 @@ namespace CPS_A6.Data
         private ushort txDesignedChan = 0;
         private byte hangTime = 0;
         private byte txHangTime = 0;
-        private int[] chn = new int[Max_Scan_Chn + 1];   // Frm_Scan's delete reads one past a full list
+        private int[] chn = new int[Max_Scan_Chn];
 
         public string ScanName { get => this.scanName; set => this.scanName = value; }
         public byte ListIndex { get => this.listIndex; set => this.listIndex = value; }
@@ -36,7 +36,7 @@ namespace CPS_A6.Data
 
         public int GetChnID(int Idx)
         {
-            return this.chn[Idx];
+            return Idx < this.chn.Length ? this.chn[Idx] : 0;   // Frm_Scan's delete reads one past a full list
         }
 
         public void SetChnID(int Idx, int val)

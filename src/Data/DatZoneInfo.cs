@@ -13,7 +13,7 @@ namespace CPS_A6.Data
         private ushort zoneIdx = 0;
         private int chnNum = 0;
         private int cidx = 0;
-        private int[] chn = new int[Zone_Max_Chn_Num + 1];   // Frm_Zone's delete reads one past a full list
+        private int[] chn = new int[Zone_Max_Chn_Num];
 
         public string ZoneName { get => this.zoneName; set => this.zoneName = value; }
         public ushort ZoneIdx { get => this.zoneIdx; set => this.zoneIdx = value; }
@@ -22,7 +22,7 @@ namespace CPS_A6.Data
 
         public int GetChnID(int Idx)
         {
-            return this.chn[Idx];
+            return Idx < this.chn.Length ? this.chn[Idx] : 0;   // Frm_Zone's delete reads one past a full list
         }
 
         public void SetChnID(int Idx, int val)
