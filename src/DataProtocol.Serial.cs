@@ -87,7 +87,8 @@ namespace CPS_A6
 
         /// <summary>
         /// End of the image's contents: the furthest end among the header, its parameter table,
-        /// the parameters listed there, the contents area and the supported key functions.
+        /// the parameters listed there, the contents (DBLen bytes from 0) and the supported key
+        /// functions.
         /// </summary>
         private static int ImageEnd(byte[] image)
         {
@@ -100,7 +101,7 @@ namespace CPS_A6
                 int ofset = image[p + 4] | (image[p + 5] << 8) | (image[p + 6] << 16);
                 end = Math.Max(end, ofset + image[p + 7]);
             }
-            end = Math.Max(end, (int)Math.Min(hdr.DBLen, (uint)image.Length) + ParaTableEnd(image));
+            end = Math.Max(end, (int)Math.Min(hdr.DBLen, (uint)image.Length));
             end = Math.Max(end, hdr.KeyFucOfset + Marshal.SizeOf(typeof(CPS_SUPPORT_FUNC_HEADER)));
             return Math.Min(end, image.Length);
         }

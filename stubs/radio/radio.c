@@ -14,7 +14,9 @@
  *   radio -> CPS: 'R' is answered with 'R' addr(4) len(2) data(len) sum(1);
  *     'H', 'W' and 'E' with ACK (0x06), or NAK (0x15) for a bad sum or range.
  * The radio's own device information and supported key functions are factory
- * data: writes do not change them, the image always holds the radio's own.
+ * data: at the end of a session they are put back over what was written, so the
+ * image always holds the radio's own. A new radio (no image file) is blank
+ * (0xFF) until the CPS writes to it.
  */
 #define _XOPEN_SOURCE 600
 #define _DEFAULT_SOURCE
@@ -39,7 +41,7 @@ static int master = -1;
 
 /* DEVICE_INFO (CommonDefine.cs): six 24-byte fields and a 32-byte one */
 static const char *dev_info[7] = { "SR-2026-00417", "Stand-in Radio", "SR01", "DMR UHF",
-                                   "400Mhz-470Mhz", "SR-FW V1.3.2", "2026-03-15" };
+                                   "400Mhz-480Mhz", "SR-FW V1.3.2", "2026-03-15" };
 static const int dev_len[7] = { 24, 24, 24, 24, 24, 32, 24 };
 
 /* CPS_SUPPORT_FUNC_HEADER: ValidNum, ValidCnt, 2 bytes, then code/flag pairs
@@ -51,19 +53,21 @@ static const unsigned char key_funcs[][2] = {
 static unsigned get16(const unsigned char *p) { return p[0] | p[1] << 8; }
 static unsigned get32(const unsigned char *p) { return get16(p) | (unsigned)get16(p + 2) << 16; }
 
+/* The factory data sit where the CPS's image keeps them: the supported key
+   functions at the header's KeyFucOfset, the device information 0x100 after. */
 static void put_factory_data(void)
 {
-    /* TODO location of the device information */
     unsigned key = get16(image + 0x20); /* CPS_DB_HEADER.KeyFucOfset */
-    unsigned i;
-    if (key != 0 && key + 256 <= IMAGE_SIZE)
-    {
-        memset(image + key, 0, 256);
-        image[key] = sizeof key_funcs / 2;
-        image[key + 1] = 4;
-        for (i = 0; i < sizeof key_funcs / 2; i++)
-            memcpy(image + key + 4 + i * 2, key_funcs[i], 2);
-    }
+    unsigned i, pos;
+    if (key == 0 || key == 0xFFFF || key + 0x100 + 176 > IMAGE_SIZE)
+        return; /* not programmed yet */
+    memset(image + key, 0, 0x100 + 176);
+    image[key] = sizeof key_funcs / 2;
+    image[key + 1] = 4;
+    for (i = 0; i < sizeof key_funcs / 2; i++)
+        memcpy(image + key + 4 + i * 2, key_funcs[i], 2);
+    for (i = 0, pos = key + 0x100; i < 7; pos += dev_len[i++])
+        memcpy(image + pos, dev_info[i], strlen(dev_info[i]));
 }
 
 static void load_image(void)
