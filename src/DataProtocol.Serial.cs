@@ -44,20 +44,25 @@ namespace CPS_A6
             Command(port, 'H', 0, 0, null, null);
             int hdrLen = Marshal.SizeOf(typeof(CPS_DB_HEADER));
             Command(port, 'R', 0, hdrLen, null, image);
-            int paraEnd = ParaTableEnd(image);
-            for (int addr = hdrLen; addr < paraEnd; addr += BlockSize)
-            {
-                Command(port, 'R', addr, Math.Min(BlockSize, paraEnd - addr), null, image);
-            }
+            int paraEnd = Math.Max(hdrLen, ParaTableEnd(image));
+            ReadArea(port, image, hdrLen, paraEnd, image.Length, progress);
             int end = ImageEnd(image);
-            for (int addr = Math.Max(hdrLen, paraEnd); addr < end; addr += BlockSize)
-            {
-                Command(port, 'R', addr, Math.Min(BlockSize, end - addr), null, image);
-                progress(addr * 100 / end);
-            }
+            ReadArea(port, image, paraEnd, end, end, progress);
             Command(port, 'E', 0, 0, null, null);
             progress(100);
             return image;
+        }
+
+        /// <summary>
+        /// Reads the bytes from start to end into image; progress counts them out of total.
+        /// </summary>
+        private static void ReadArea(SerialPort port, byte[] image, int start, int end, int total, Action<int> progress)
+        {
+            for (int addr = start; addr < end; addr += BlockSize)
+            {
+                Command(port, 'R', addr, Math.Min(BlockSize, end - addr), null, image);
+                progress(addr * 100 / total);
+            }
         }
 
         /// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.IO.Ports;
-using System.Text;
 using System.Windows.Forms;
 using Xunit;
 
@@ -93,7 +92,8 @@ namespace CPS_A6.Tests
             Assert.Contains(Run("mS_Program_Read"), new[] { "读频成功！", "Success！" });
             Assert.Equal("IN RADIO", Ui.Get<DataApp>(main, "dataApplication").dataGenSetInfor.Radioname);
             // the radio's own device information and key functions (it has no torch key)
-            Assert.Contains("Stand-in Radio", Encoding.ASCII.GetString(DataProtocol.GetBufFullData()));
+            Form devInfo = Ui.Get<Form>(typeof(FormMain), "frmDevInfo");
+            Assert.Equal("Stand-in Radio", Ui.Get<Control>(devInfo, "tBox_DevName").Text);
             Assert.DoesNotContain(ProKeyEnum.KeyFunc_CN[ProKeyEnum.KEY_FUNC_TORCH], ProKeyEnum.Short1Pkey);
             Assert.DoesNotContain(ProKeyEnum.KeyFunc_EN[ProKeyEnum.KEY_FUNC_TORCH], ProKeyEnum.Short1Pkey);
         }
