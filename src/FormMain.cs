@@ -1107,6 +1107,10 @@ namespace CPS_A6
         }
         private bool JubgeNodeSelect(NODETYPE nType)
         {
+            if (this.TreeShow.SelectedNode == null)
+            {
+                return false;   // Mono selects no node after the last node of the tree is removed.
+            }
             int level = this.TreeShow.SelectedNode.Level;
             switch (nType)
             {
@@ -1217,7 +1221,6 @@ namespace CPS_A6
             byte[] buff = new byte[0x20000];
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
-                this.filePath = openFileDialog.FileName;
                 if (!File.Exists(openFileDialog.FileName))
                 {
                     string strKey = "FileNone";
@@ -1236,6 +1239,7 @@ namespace CPS_A6
                     SerialPort commport = new SerialPort();
                     DataProtocol dataProtocol = new DataProtocol(commport, this.dataApplication, OPT_DIR.DIR_READ);
                     this.dataApplication = dataProtocol.SetbufFullData(buff, buff.Length);
+                    this.filePath = openFileDialog.FileName;
 
                     this.DispAllData();
                 }
@@ -1791,7 +1795,9 @@ namespace CPS_A6
                 }
                 else if (temp1 == 2)
                 {
-                    switch (this.TreeShow.SelectedNode.Index)
+                    // Add is for the group-list and emergency nodes of DMR service only, not for the
+                    // zones, channels and scan lists at the same indexes, which are deleted below.
+                    switch (this.TreeShow.SelectedNode.Parent.Index == 4 ? this.TreeShow.SelectedNode.Index : -1)
                     {
                         case 2:
                             this.AddReceGrpData();
@@ -1807,6 +1813,10 @@ namespace CPS_A6
                     {
                         case 2:
                             frmZone.DelGrp_Zone(this.TreeShow.SelectedNode.Index);
+                            if (frmGSet != null)
+                            {
+                                frmGSet.RefreshWorkZone();
+                            }
                             this.TreeShow.SelectedNode.Remove();
                             if (this.JubgeNodeSelect(NODETYPE.T_ZONE))
                             {
@@ -2531,6 +2541,10 @@ namespace CPS_A6
             {
                 frmKeySet.Close();
             }
+            if (frmMenu != null)
+            {
+                frmMenu.Close();
+            }
             if (frmChn != null)
             {
                 frmChn.Close();
@@ -2576,6 +2590,14 @@ namespace CPS_A6
             if (frmRoam != null)
             {
                 frmRoam.Close();
+            }
+            if (frmMenu != null)
+            {
+                frmMenu.Close();
+            }
+            if (frmDtmf != null)
+            {
+                frmDtmf.Close();
             }
             this.DispFrmDevInfo(this.TreeShow.Nodes[0].Nodes[0].Text);
         }
