@@ -3,7 +3,7 @@
  * It keeps the radio's memory image in a file (radio.img, 0x20000 bytes) and
  * answers the CPS's commands from it on a pseudo-terminal linked as the port
  * name (COM1) in the working directory. Mono's SerialPort opens that link only
- * with libptyshim.so preloaded (see ptyshim.c and start.sh).
+ * with libptyshim.so preloaded (see ptyshim.c and run.sh).
  *
  * Usage: radio [port-link [image-file]]     (defaults: COM1 radio.img)
  *
