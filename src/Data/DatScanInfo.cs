@@ -1,7 +1,7 @@
 namespace CPS_A6.Data
 {
     /// <summary>
-    /// One scan list: its channel IDs (1-based, 0 is an empty place), the two priority channels
+    /// One scan list: its channels as slot indexes of dataChnInfor, the two priority channels
     /// with their modes, the designated TX channel and the hang times in 500 ms steps.
     /// </summary>
     public class DatScanInfo
@@ -36,7 +36,7 @@ namespace CPS_A6.Data
 
         public int GetChnID(int Idx)
         {
-            return this.chn[Idx];
+            return Idx < this.chn.Length ? this.chn[Idx] : 0;   // Frm_Scan's delete reads one past a full list
         }
 
         public void SetChnID(int Idx, int val)

@@ -1,7 +1,7 @@
 namespace CPS_A6.Data
 {
     /// <summary>
-    /// One zone: its name and the channel IDs (1-based, 0 is an empty place) in order.
+    /// One zone: its name and its channels in order, as slot indexes of dataChnInfor.
     /// </summary>
     public class DatZoneInfo
     {
@@ -22,7 +22,7 @@ namespace CPS_A6.Data
 
         public int GetChnID(int Idx)
         {
-            return this.chn[Idx];
+            return Idx < this.chn.Length ? this.chn[Idx] : 0;   // Frm_Zone's delete reads one past a full list
         }
 
         public void SetChnID(int Idx, int val)
