@@ -172,6 +172,7 @@ namespace CPS_A6
             DataProtocol.InitbufFullData();
 #endif
             this.TreeViewShow_Init();
+            this.changeFormLanguage();
 
             this.CreateInitDevice();
 
@@ -182,8 +183,6 @@ namespace CPS_A6
             frmDevInfo.MdiParent = this;
             frmDevInfo.Location = new System.Drawing.Point(0, 0);
             frmDevInfo.Show();
-
-            this.changeFormLanguage();
 
             frmKeySet = Frm_KeySet.getInstance(this, this.dataApplication);
             frmZone = Frm_Zone.getInstance(this, this.dataApplication);
@@ -1024,6 +1023,15 @@ namespace CPS_A6
                     case 0:
                         this.DispFrmDevInfo(e.Node.Text);
                         break;
+                    case 2:
+                        this.DispFrmZone(e.Node.Text, -1);
+                        break;
+                    case 3:
+                        this.DispFrmChn(e.Node.Text, -1);
+                        break;
+                    case 5:
+                        this.DispFrmScan(e.Node.Text, -1);
+                        break;
                     case 7:
                         this.DispFrmDtmf(e.Node.Text);
                         break;
@@ -1107,6 +1115,10 @@ namespace CPS_A6
         }
         private bool JubgeNodeSelect(NODETYPE nType)
         {
+            if (this.TreeShow.SelectedNode == null)
+            {
+                return false;   // Mono selects no node after the last node of the tree is removed.
+            }
             int level = this.TreeShow.SelectedNode.Level;
             switch (nType)
             {
@@ -1217,7 +1229,6 @@ namespace CPS_A6
             byte[] buff = new byte[0x20000];
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
-                this.filePath = openFileDialog.FileName;
                 if (!File.Exists(openFileDialog.FileName))
                 {
                     string strKey = "FileNone";
@@ -1236,6 +1247,7 @@ namespace CPS_A6
                     SerialPort commport = new SerialPort();
                     DataProtocol dataProtocol = new DataProtocol(commport, this.dataApplication, OPT_DIR.DIR_READ);
                     this.dataApplication = dataProtocol.SetbufFullData(buff, buff.Length);
+                    this.filePath = openFileDialog.FileName;
 
                     this.DispAllData();
                 }
@@ -1791,7 +1803,9 @@ namespace CPS_A6
                 }
                 else if (temp1 == 2)
                 {
-                    switch (this.TreeShow.SelectedNode.Index)
+                    // Add is for the group-list and emergency nodes of DMR service only, not for the
+                    // zones, channels and scan lists at the same indexes, which are deleted below.
+                    switch (this.TreeShow.SelectedNode.Parent.Index == 4 ? this.TreeShow.SelectedNode.Index : -1)
                     {
                         case 2:
                             this.AddReceGrpData();
@@ -1807,6 +1821,10 @@ namespace CPS_A6
                     {
                         case 2:
                             frmZone.DelGrp_Zone(this.TreeShow.SelectedNode.Index);
+                            if (frmGSet != null)
+                            {
+                                frmGSet.RefreshWorkZone();
+                            }
                             this.TreeShow.SelectedNode.Remove();
                             if (this.JubgeNodeSelect(NODETYPE.T_ZONE))
                             {
@@ -2533,6 +2551,10 @@ namespace CPS_A6
             {
                 frmKeySet.Close();
             }
+            if (frmMenu != null)
+            {
+                frmMenu.Close();
+            }
             if (frmChn != null)
             {
                 frmChn.Close();
@@ -2578,6 +2600,10 @@ namespace CPS_A6
             if (frmRoam != null)
             {
                 frmRoam.Close();
+            }
+            if (frmDtmf != null)
+            {
+                frmDtmf.Close();
             }
             this.DispFrmDevInfo(this.TreeShow.Nodes[0].Nodes[0].Text);
         }
