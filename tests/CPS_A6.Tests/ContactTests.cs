@@ -12,15 +12,14 @@ namespace CPS_A6.Tests
     public class ContactTests
     {
         /// <summary>
-        /// The test host runs from the SDK's folder, where FormMain finds no Language folder: the
-        /// Chinese texts come from the copy beside the tests (Load takes a rooted name as the
-        /// file's path).
+        /// The main window, with the screens opened in Chinese (the texts asserted here) whatever
+        /// language the test host's Setting.ini holds.
         /// </summary>
         internal static FormMain Start()
         {
             FormMain main = Ui.StartMain();
             FormMain.lang = "Chinese";
-            Assert.True(LanguageSel.Load(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Language", "Chinese")));
+            Assert.True(LanguageSel.Load("Chinese"));
             return main;
         }
 
