@@ -15,20 +15,7 @@ namespace CPS_A6.Tests
     {
         private const int Zones = 2, Channels = 3, Scans = 5;   // indexes of the tree's nodes under CPS
 
-        private static TreeNode Node(FormMain main, int list, int child = -1)
-        {
-            TreeNode node = Ui.Get<TreeView>(main, "TreeShow").Nodes[0].Nodes[list];
-            return child < 0 ? node : node.Nodes[child];
-        }
 
-        /// <summary>Clicks a tree node as the user does.</summary>
-        private static void Open(FormMain main, TreeNode node)
-        {
-            TreeView tree = Ui.Get<TreeView>(main, "TreeShow");
-            tree.SelectedNode = node;
-            Ui.Call(main, "TreeShow_NodeMouseClick", tree, new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0));
-            Application.DoEvents();
-        }
 
         private static void Press(Form form, string button)
         {
@@ -58,7 +45,7 @@ namespace CPS_A6.Tests
             FormMain main = Ui.StartMain();
             try
             {
-                Open(main, Node(main, Channels));
+                Ui.ClickNode(main, Channels);
                 Frm_Chn chn = FormMain.frmChn;
                 Assert.True(chn.Visible);
                 Assert.Equal("信道", chn.Text);
@@ -67,7 +54,7 @@ namespace CPS_A6.Tests
                 Press(chn, "btn_Add");
                 Press(chn, "btn_Add");
                 Assert.Equal("3 of 3", Prompt(chn));
-                Assert.Equal("CH 1|CH 2|CH 3", Texts(Node(main, Channels)));
+                Assert.Equal("CH 1|CH 2|CH 3", Texts(Ui.Node(main, Channels)));
                 Press(chn, "btn_Start");
                 Assert.Equal("CH 1", Ui.Get<TextBox>(chn, "tBox_Chnname").Text);
                 Press(chn, "btn_Next");
@@ -76,7 +63,7 @@ namespace CPS_A6.Tests
                 Press(chn, "btn_Last");
                 Assert.Equal("CH 2", Ui.Get<TextBox>(chn, "tBox_Chnname").Text);
 
-                Open(main, Node(main, Channels, 2));
+                Ui.ClickNode(main, Channels, 2);
                 Assert.Equal("3 of 3", Prompt(chn));
                 Ui.Click(main, "mS_Edit_Chn");
                 Assert.Equal("1 of 3", Prompt(chn));
@@ -84,11 +71,11 @@ namespace CPS_A6.Tests
                 Assert.Equal(new[] { "提示" }, Type(chn, "tBox_Chnname", "CH 3", "tBox_Chnname_Leave"));
                 Assert.Equal("CH 1", Ui.Get<TextBox>(chn, "tBox_Chnname").Text);
                 Type(chn, "tBox_Chnname", "家", "tBox_Chnname_Leave");
-                Assert.Equal("家|CH 2|CH 3", Texts(Node(main, Channels)));
+                Assert.Equal("家|CH 2|CH 3", Texts(Ui.Node(main, Channels)));
 
                 Press(chn, "btn_Del");
                 Press(chn, "btn_Del");
-                Assert.Equal("CH 3", Texts(Node(main, Channels)));
+                Assert.Equal("CH 3", Texts(Ui.Node(main, Channels)));
                 Press(chn, "btn_Del");
                 Assert.Equal("1 of 1", Prompt(chn));
                 Assert.Equal(1, Ui.Get<DataApp>(main, "dataApplication").ChnTotal);
@@ -97,7 +84,7 @@ namespace CPS_A6.Tests
                 Ui.Get<TextBox>(chn, "tBox_Chnname").Focus();
                 Ui.Get<TextBox>(chn, "tBox_Chnname").Text = "Last";
                 chn.Close();
-                Assert.Equal("Last", Node(main, Channels, 0).Text);
+                Assert.Equal("Last", Ui.Node(main, Channels, 0).Text);
             }
             finally
             {
@@ -114,7 +101,7 @@ namespace CPS_A6.Tests
                 main.AddReceGrpData();
                 main.AddExigData();
                 main.AddScanData();
-                Open(main, Node(main, Channels, 0));
+                Ui.ClickNode(main, Channels, 0);
                 Frm_Chn chn = FormMain.frmChn;
                 Press(chn, "btn_Add");
 
@@ -144,7 +131,7 @@ namespace CPS_A6.Tests
                 Assert.False(Ui.Get<CheckBox>(chn, "cBox_ScanEn").Checked);
                 Assert.Equal("Contact1", Combo(chn, "coBox_Pbook").Text);
                 Assert.Equal("1", Ui.Get<NumericUpDown>(chn, "Num_ColorCode").Text);
-                Open(main, Node(main, Channels, 1));
+                Ui.ClickNode(main, Channels, 1);
                 Assert.Equal(stored, string.Join(",", ch2.Power, ch2.PttStrategy, ch2.Colorcode, ch2.TimeSlot, ch2.Encgrp, ch2.Rxgrp,
                     ch2.Emerglist, ch2.Pbook, ch2.ScanEn, ch2.Scanlist, ch2.ChanType, ch2.Wideth));
                 string[] shown = { "coBox_Power", "coBox_AlowTx", "coBox_Repeat", "coBox_EncGrp", "coBox_Rxgrp", "coBox_Emerg", "coBox_Pbook", "coBox_Scan", "coBox_ChnType", "coBox_BandWide" };
@@ -164,7 +151,7 @@ namespace CPS_A6.Tests
             FormMain main = Ui.StartMain();
             try
             {
-                Open(main, Node(main, Channels, 0));
+                Ui.ClickNode(main, Channels, 0);
                 Frm_Chn chn = FormMain.frmChn;
                 string[] cases = { "438.51234", "438.5065", "399", "481.5", "" };
                 string[] rx = cases.Select(f =>
@@ -196,7 +183,7 @@ namespace CPS_A6.Tests
                 ch.ChanType = 0;
                 ch.RxCtsDcs = "67.0";
                 ch.TxCtsDcs = "D023N";
-                Open(main, Node(main, Channels, 0));
+                Ui.ClickNode(main, Channels, 0);
                 Frm_Chn chn = FormMain.frmChn;
                 Assert.Equal(261, Combo(chn, "coBox_QtDec").Items.Count);
                 Assert.Equal("D754I", Combo(chn, "coBox_QtEnc").Items[260]);
@@ -229,15 +216,15 @@ namespace CPS_A6.Tests
             try
             {
                 DataApp data = Ui.Get<DataApp>(main, "dataApplication");
-                Open(main, Node(main, Channels, 0));
+                Ui.ClickNode(main, Channels, 0);
                 Frm_Chn chn = FormMain.frmChn;
                 Press(chn, "btn_Add");
                 Press(chn, "btn_Add");
 
-                Open(main, Node(main, Zones, 0));
+                Ui.ClickNode(main, Zones, 0);
                 Press(FormMain.frmZone, "btn_Add");
                 Press(FormMain.frmZone, "btn_Add");
-                Open(main, Node(main, Scans, 0));
+                Ui.ClickNode(main, Scans, 0);
                 Frm_Scan scan = FormMain.frmScan;
                 for (int i = 0; i < 3; i++)
                 {
@@ -248,7 +235,7 @@ namespace CPS_A6.Tests
                 Combo(scan, "coBox_TxCh").SelectedItem = "CH 2";
                 data.dataEmergInfor[0].ReplyChn = 2;
 
-                Open(main, Node(main, Channels, 1));
+                Ui.ClickNode(main, Channels, 1);
                 Press(chn, "btn_Del");
                 DatZoneInfo zone = data.dataZoneInfor[0];
                 DatScanInfo list = data.dataScanInfor[0];
@@ -257,7 +244,7 @@ namespace CPS_A6.Tests
                 Assert.Equal("0,0,1,2,0", string.Join(",", list.Prior1Mode, list.Prior1Chan, list.Prior2Mode, list.Prior2Chan, list.TxDesignedChan));
                 Assert.Equal(0, data.dataEmergInfor[0].ReplyChn);
 
-                Open(main, Node(main, Zones, 0));
+                Ui.ClickNode(main, Zones, 0);
                 Assert.Equal("CH 1|CH 3", Items(FormMain.frmZone, "listBox2"));
             }
             finally
@@ -277,27 +264,27 @@ namespace CPS_A6.Tests
                 {
                     main.AddChannelData();
                 }
-                Open(main, Node(main, Channels, 1));
+                Ui.ClickNode(main, Channels, 1);
                 Press(FormMain.frmChn, "btn_Del");
-                Open(main, Node(main, Channels, 1));
+                Ui.ClickNode(main, Channels, 1);
                 Press(FormMain.frmChn, "btn_Del");   // CH 2 and CH 3 go: CH 1 and CH 4 stay in slots 0 and 3
 
-                Open(main, Node(main, Zones));
+                Ui.ClickNode(main, Zones);
                 Frm_Zone zone = FormMain.frmZone;
                 Assert.Equal("区域", zone.Text);
                 Press(zone, "btn_ListAdd");
                 Assert.Equal("2 of 2", Prompt(zone));
-                Assert.Equal("Zone1|Zone2", Texts(Node(main, Zones)));
+                Assert.Equal("Zone1|Zone2", Texts(Ui.Node(main, Zones)));
                 Assert.Equal(new[] { "提示" }, Type(zone, "tBox_Zone", "Zone1", "tBox_ZoneName_Leave"));
                 Type(zone, "tBox_Zone", "家", "tBox_ZoneName_Leave");
-                Assert.Equal("Zone1|家", Texts(Node(main, Zones)));
+                Assert.Equal("Zone1|家", Texts(Ui.Node(main, Zones)));
 
                 Assert.Equal("CH 4|CH 1", Items(zone, "listBox1") + "|" + Items(zone, "listBox2"));
                 Press(zone, "btn_Add");
                 Assert.Equal("2:0,3", data.dataZoneInfor[1].ChnNum + ":" + data.dataZoneInfor[1].GetChnID(0) + "," + data.dataZoneInfor[1].GetChnID(1));
                 Press(zone, "btn_Start");
                 Ui.Click(main, "mS_Edit_Zone");
-                Open(main, Node(main, Zones, 1));
+                Ui.ClickNode(main, Zones, 1);
                 Assert.Equal("|CH 1|CH 4", Items(zone, "listBox1") + "|" + Items(zone, "listBox2"));
                 Press(zone, "btn_Del");
                 Assert.Equal("1:3", data.dataZoneInfor[1].ChnNum + ":" + data.dataZoneInfor[1].GetChnID(0));
@@ -305,7 +292,7 @@ namespace CPS_A6.Tests
                 Press(zone, "btn_ListDel");
                 Assert.Equal("1 of 1", Prompt(zone));
                 Press(zone, "btn_ListDel");
-                Assert.Equal("Zone1", Texts(Node(main, Zones)));
+                Assert.Equal("Zone1", Texts(Ui.Node(main, Zones)));
             }
             finally
             {
@@ -323,7 +310,7 @@ namespace CPS_A6.Tests
                 {
                     main.AddChannelData();
                 }
-                Open(main, Node(main, Zones, 0));
+                Ui.ClickNode(main, Zones, 0);
                 Frm_Zone zone = FormMain.frmZone;
                 while (Ui.Get<ListBox>(zone, "listBox2").Items.Count < DatZoneInfo.Zone_Max_Chn_Num)
                 {
@@ -348,14 +335,14 @@ namespace CPS_A6.Tests
             {
                 DataApp data = Ui.Get<DataApp>(main, "dataApplication");
                 main.AddChannelData();
-                Open(main, Node(main, Scans, 0));
+                Ui.ClickNode(main, Scans, 0);
                 Frm_Scan scan = FormMain.frmScan;
                 Assert.Equal("扫描列表", scan.Text);
                 Press(scan, "btn_ListAdd");
                 Assert.Equal("2 of 2", Prompt(scan));
-                Assert.Equal("Scan list1|Scan list2", Texts(Node(main, Scans)));
+                Assert.Equal("Scan list1|Scan list2", Texts(Ui.Node(main, Scans)));
                 Type(scan, "tBox_Scan", "Home", "tBox_Scan_Leave");
-                Assert.Equal("Home", Node(main, Scans, 1).Text);
+                Assert.Equal("Home", Ui.Node(main, Scans, 1).Text);
 
                 Press(scan, "btn_Add");
                 Press(scan, "btn_Add");
@@ -372,7 +359,7 @@ namespace CPS_A6.Tests
                 Press(scan, "btn_Start");
                 Assert.Equal("", Items(scan, "listBox2"));
                 Ui.Click(main, "mS_Edit_Scan");
-                Open(main, Node(main, Scans, 1));
+                Ui.ClickNode(main, Scans, 1);
                 Assert.Equal("CH 1|CH 2", Items(scan, "listBox2"));
                 Assert.Equal("CH 2,最后活动信道,CH 1,1500", Combo(scan, "coBox_Pri1Ch").Text + "," + Combo(scan, "coBox_Pri2Ch").Text + ","
                     + Combo(scan, "coBox_TxCh").Text + "," + Ui.Get<NumericUpDown>(scan, "Num_HangTime").Value);
@@ -400,23 +387,23 @@ namespace CPS_A6.Tests
                 main.AddChannelData();
                 main.AddScanData();
                 main.AddScanData();
-                Open(main, Node(main, Channels, 0));
+                Ui.ClickNode(main, Channels, 0);
                 Frm_Chn chn = FormMain.frmChn;
                 Press(chn, "btn_Del");   // the channels now sit in slots 1 and 2
                 data.dataChnInfor[1].Scanlist = 2;
                 data.dataChnInfor[2].Scanlist = 3;
 
-                Open(main, Node(main, Scans, 1));
+                Ui.ClickNode(main, Scans, 1);
                 Press(FormMain.frmScan, "btn_ListDel");
                 Assert.Equal("0,2", data.dataChnInfor[1].Scanlist + "," + data.dataChnInfor[2].Scanlist);
                 Assert.Equal("无|Scan list1|Scan list3", string.Join("|", Combo(chn, "coBox_Scan").Items.Cast<object>()));
 
                 // The tree's Delete clears them too.
                 TreeView tree = Ui.Get<TreeView>(main, "TreeShow");
-                tree.SelectedNode = Node(main, Scans, 1);
+                tree.SelectedNode = Ui.Node(main, Scans, 1);
                 Ui.Call(main, "ctMenuList_Opening", null, new CancelEventArgs());
                 Ui.Call(main, "ctMenuList_Click", null, EventArgs.Empty);
-                Assert.Equal("Scan list1", Texts(Node(main, Scans)));
+                Assert.Equal("Scan list1", Texts(Ui.Node(main, Scans)));
                 Assert.Equal(0, data.dataChnInfor[2].Scanlist);
             }
             finally

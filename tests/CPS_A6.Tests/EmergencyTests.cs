@@ -81,7 +81,7 @@ namespace CPS_A6.Tests
             DataApp data = Ui.Get<DataApp>(main, "dataApplication");
             main.AddChannelData();
             main.AddChannelData();
-            RxGroupTests.ClickNode(main, 4, 3, 0);
+            Ui.ClickNode(main, 4, 3, 0);
             Frm_Emerg emerg = Ui.Get<Frm_Emerg>(main, "frmEmerg");
             Ui.Call(emerg, "btn_ListAdd_Click", null, EventArgs.Empty);
             Ui.Call(emerg, "btn_ListAdd_Click", null, EventArgs.Empty);

@@ -10,14 +10,6 @@ namespace CPS_A6.Tests
     /// </summary>
     public class KeyMenuDmrTests
     {
-        private static void ClickNode(FormMain main, int parent, int child)
-        {
-            TreeView tree = Ui.Get<TreeView>(main, "TreeShow");
-            TreeNode node = tree.Nodes[0].Nodes[parent].Nodes[child];
-            tree.SelectedNode = node;
-            Ui.Call(main, "TreeShow_NodeMouseClick", tree, new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0));
-            Application.DoEvents();
-        }
 
         private static DataApp Data(FormMain main)
         {
@@ -34,7 +26,7 @@ namespace CPS_A6.Tests
         {
             FormMain main = Ui.StartMain();
             string[] func = LanguageSel.LangType == 0 ? ProKeyEnum.KeyFunc_CN : ProKeyEnum.KeyFunc_EN;
-            ClickNode(main, 1, 1);
+            Ui.ClickNode(main, 1, 1);
             Frm_KeySet frm = FormMain.frmKeySet;
             Assert.Equal(func[ProKeyEnum.KEY_FUNC_POWERSEL], Ui.Get<ComboBox>(frm, "coBox_Short1").Text);
             Assert.False(Ui.Get<ComboBox>(frm, "coBox_Contact3").Enabled);
@@ -56,7 +48,7 @@ namespace CPS_A6.Tests
             Assert.Equal("Contact1", Ui.Get<ComboBox>(frm, "coBox_Contact3").Text);
 
             FileNew(main);
-            ClickNode(main, 1, 1);
+            Ui.ClickNode(main, 1, 1);
             Assert.Equal(func[ProKeyEnum.KEY_FUNC_NONE], Ui.Get<ComboBox>(FormMain.frmKeySet, "coBox_Short2").Text);
             Assert.Equal(0, Data(main).dataPushTalk[2].ContactsIdx);
             main.Close();
@@ -92,7 +84,7 @@ namespace CPS_A6.Tests
         public void DmrSettingsStayInTheData()
         {
             FormMain main = Ui.StartMain();
-            ClickNode(main, 4, 0);
+            Ui.ClickNode(main, 4, 0);
             Frm_DmrSet frm = Ui.Get<Frm_DmrSet>(main, "frmDmrSet");
             Assert.Equal(125, Ui.Get<NumericUpDown>(frm, "Num_TxWakeup").Value);
             Ui.Get<CheckBox>(frm, "cBox_RemoteEn").Checked = true;
@@ -101,13 +93,13 @@ namespace CPS_A6.Tests
             Assert.Equal(30, Data(main).dataDmrSet.RemoteTime);
 
             frm.Close();
-            ClickNode(main, 4, 0);
+            Ui.ClickNode(main, 4, 0);
             frm = Ui.Get<Frm_DmrSet>(main, "frmDmrSet");
             Assert.True(Ui.Get<CheckBox>(frm, "cBox_RemoteEn").Checked);
             Assert.Equal(30, Ui.Get<NumericUpDown>(frm, "Num_RemoteTime").Value);
 
             FileNew(main);
-            ClickNode(main, 4, 0);
+            Ui.ClickNode(main, 4, 0);
             frm = Ui.Get<Frm_DmrSet>(main, "frmDmrSet");
             Assert.False(Ui.Get<CheckBox>(frm, "cBox_RemoteEn").Checked);
             Assert.Equal(10, Ui.Get<NumericUpDown>(frm, "Num_RemoteTime").Value);

@@ -25,15 +25,6 @@ namespace CPS_A6.Tests
             return string.Join(",", nodes.Cast<TreeNode>().Select(n => n.Text + (n.Nodes.Count > 0 ? "(" + Shape(n.Nodes) + ")" : "")));
         }
 
-        private static TreeNode Node(FormMain main, params int[] path)
-        {
-            TreeNode node = Ui.Get<TreeView>(main, "TreeShow").Nodes[0];
-            foreach (int i in path)
-            {
-                node = node.Nodes[i];
-            }
-            return node;
-        }
 
         /// <summary>
         /// Right-clicks node and returns the context menu as it opens: "Add", "Delete" or "" when
@@ -144,10 +135,10 @@ namespace CPS_A6.Tests
                 int[][] lists = { new[] { 2 }, new[] { 3 }, new[] { 5 }, new[] { 4, 2 }, new[] { 4, 3 } };
                 foreach (int[] list in lists)
                 {
-                    Assert.Equal("", OpenMenu(main, Node(main, list).Nodes[0]));
-                    Assert.Equal("Add", OpenMenu(main, Node(main, list)));
-                    ClickMenu(main, Node(main, list));
-                    ClickMenu(main, Node(main, list));
+                    Assert.Equal("", OpenMenu(main, Ui.Node(main, list).Nodes[0]));
+                    Assert.Equal("Add", OpenMenu(main, Ui.Node(main, list)));
+                    ClickMenu(main, Ui.Node(main, list));
+                    ClickMenu(main, Ui.Node(main, list));
                 }
                 Assert.Equal("CPS(基本信息,基本配置(设置,按键定义),区域(Zone1,Zone2,Zone3),信道(CH 1,CH 2,CH 3),DMP服务(基本设置,联系人,接收组列表(GroupList1,GroupList2,GroupList3),紧急警报系统(System1,System2,System3),预制短信,加密),扫描列表(Scan list1,Scan list2,Scan list3))",
                     Shape(Ui.Get<TreeView>(main, "TreeShow").Nodes));
@@ -155,10 +146,10 @@ namespace CPS_A6.Tests
                 // Deleting the third or fourth entry of a list touches no other list.
                 foreach (int[] list in lists)
                 {
-                    Assert.Equal("Delete", OpenMenu(main, Node(main, list).Nodes[2]));
-                    ClickMenu(main, Node(main, list).Nodes[2]);
-                    ClickMenu(main, Node(main, list).Nodes[1]);
-                    Assert.Equal("", OpenMenu(main, Node(main, list).Nodes[0]));
+                    Assert.Equal("Delete", OpenMenu(main, Ui.Node(main, list).Nodes[2]));
+                    ClickMenu(main, Ui.Node(main, list).Nodes[2]);
+                    ClickMenu(main, Ui.Node(main, list).Nodes[1]);
+                    Assert.Equal("", OpenMenu(main, Ui.Node(main, list).Nodes[0]));
                 }
                 Assert.Equal(StartTree, Shape(Ui.Get<TreeView>(main, "TreeShow").Nodes));
 
@@ -177,7 +168,7 @@ namespace CPS_A6.Tests
             FormMain main = Ui.StartMain();
             try
             {
-                TreeNode emerg = Node(main, 4, 3);
+                TreeNode emerg = Ui.Node(main, 4, 3);
                 while (emerg.Nodes.Count < DatEmergInfo.Max_Emerg_Sys_Num)
                 {
                     ClickMenu(main, emerg);
@@ -198,8 +189,8 @@ namespace CPS_A6.Tests
             FormMain main = Ui.StartMain();
             try
             {
-                ClickMenu(main, Node(main, 2));
-                ClickMenu(main, Node(main, 3));
+                ClickMenu(main, Ui.Node(main, 2));
+                ClickMenu(main, Ui.Node(main, 3));
                 TreeView tree = Ui.Get<TreeView>(main, "TreeShow");
                 string changed = Shape(tree.Nodes);
 

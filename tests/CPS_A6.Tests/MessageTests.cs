@@ -20,7 +20,7 @@ namespace CPS_A6.Tests
         {
             FormMain main = Ui.StartMain();
             DataApp data = Ui.Get<DataApp>(main, "dataApplication");
-            SettingsTests.ClickNode(main, 4, 4);
+            Ui.ClickNode(main, 4, 4);
             Ui.Call(FormMain.frmMsg, "AddMsg_Click", null, System.EventArgs.Empty);
             Ui.Call(FormMain.frmMsg, "AddMsg_Click", null, System.EventArgs.Empty);
             DataGridView grid = Ui.Get<DataGridView>(FormMain.frmMsg, "MsgGridView");

@@ -21,7 +21,7 @@ namespace CPS_A6.Tests
         {
             FormMain main = Ui.StartMain();
             DataApp data = Ui.Get<DataApp>(main, "dataApplication");
-            SettingsTests.ClickNode(main, 4, 5);
+            Ui.ClickNode(main, 4, 5);
             DataGridView grid = Edit(main, 2, "12AB34CD");
             Assert.Equal(10, grid.Rows.Count);
             Assert.Equal("12AB34CD", data.dataEncInfo.GetNorEncDat(2));

@@ -12,15 +12,6 @@ namespace CPS_A6.Tests
     /// </summary>
     public class RxGroupTests
     {
-        /// <summary>A click on the tree node at path (below CPS).</summary>
-        internal static void ClickNode(FormMain main, params int[] path)
-        {
-            TreeView tree = Ui.Get<TreeView>(main, "TreeShow");
-            TreeNode node = path.Aggregate(tree.Nodes[0], (n, i) => n.Nodes[i]);
-            tree.SelectedNode = node;
-            Ui.Call(main, "TreeShow_NodeMouseClick", tree, new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0));
-            Application.DoEvents();
-        }
 
         /// <summary>Right-click Delete on the tree node at path.</summary>
         internal static void DeleteNode(FormMain main, params int[] path)
@@ -55,7 +46,7 @@ namespace CPS_A6.Tests
             ContactTests.Add(pb, 2);
             ContactTests.Edit(pb, 1, 1, "单呼");
 
-            ClickNode(main, 4, 2, 0);
+            Ui.ClickNode(main, 4, 2, 0);
             Frm_RxGrp grp = FormMain.frmRxGrp;
             DatRxGrpInfo info = data.dataRxGrpInfor[0];
             Assert.Equal("GroupList1", Ui.Get<TextBox>(grp, "tBox_RxGrpName").Text);
@@ -82,7 +73,7 @@ namespace CPS_A6.Tests
         public void LeavingTheNameBoxAfterAddAndDeleteKeepsTheName()
         {
             FormMain main = ContactTests.Start();
-            ClickNode(main, 4, 2, 0);
+            Ui.ClickNode(main, 4, 2, 0);
             Frm_RxGrp grp = FormMain.frmRxGrp;
             Ui.Call(grp, "btn_ListAdd_Click", null, EventArgs.Empty);
             Ui.Call(grp, "btn_ListAdd_Click", null, EventArgs.Empty);
@@ -108,7 +99,7 @@ namespace CPS_A6.Tests
             DataApp data = Ui.Get<DataApp>(main, "dataApplication");
             main.AddChannelData();
             main.AddChannelData();
-            ClickNode(main, 4, 2, 0);
+            Ui.ClickNode(main, 4, 2, 0);
             Frm_RxGrp grp = FormMain.frmRxGrp;
             Ui.Call(grp, "btn_ListAdd_Click", null, EventArgs.Empty);
             Ui.Call(grp, "btn_ListAdd_Click", null, EventArgs.Empty);

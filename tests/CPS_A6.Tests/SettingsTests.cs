@@ -12,18 +12,6 @@ namespace CPS_A6.Tests
     /// </summary>
     public class SettingsTests
     {
-        internal static void ClickNode(FormMain main, params int[] path)
-        {
-            TreeView tree = Ui.Get<TreeView>(main, "TreeShow");
-            TreeNode node = tree.Nodes[0];
-            foreach (int i in path)
-            {
-                node = node.Nodes[i];
-            }
-            tree.SelectedNode = node;
-            Ui.Call(main, "TreeShow_NodeMouseClick", tree, new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0));
-            Application.DoEvents();
-        }
 
         internal static void EditCell(DataGridView grid, int row, string text)
         {
@@ -48,7 +36,7 @@ namespace CPS_A6.Tests
         public void EveryBoundValueIsStoredAndShownAgain()
         {
             FormMain main = Ui.StartMain();
-            ClickNode(main, 1, 0);
+            Ui.ClickNode(main, 1, 0);
             DatGenSetInfo data = Ui.Get<DataApp>(main, "dataApplication").dataGenSetInfor;
             Control[] bound = Bound(FormMain.frmGSet);
             Assert.Equal(23, bound.Length);
@@ -127,7 +115,7 @@ namespace CPS_A6.Tests
         public void WorkZoneListFollowsAddedAndDeletedZones()
         {
             FormMain main = Ui.StartMain();
-            ClickNode(main, 1, 0);
+            Ui.ClickNode(main, 1, 0);
             ComboBox zones = Ui.Get<ComboBox>(FormMain.frmGSet, "Cobox_WorkZone");
             Assert.Single(zones.Items);
             TreeView tree = Ui.Get<TreeView>(main, "TreeShow");

@@ -87,6 +87,25 @@ namespace CPS_A6.Tests
             return seen.ToArray();
         }
 
+        /// <summary>
+        /// The tree node at path below CPS.
+        /// </summary>
+        public static TreeNode Node(FormMain main, params int[] path)
+        {
+            return path.Aggregate(Get<TreeView>(main, "TreeShow").Nodes[0], (node, i) => node.Nodes[i]);
+        }
+
+        /// <summary>
+        /// Clicks the tree node at path below CPS as the user does.
+        /// </summary>
+        public static void ClickNode(FormMain main, params int[] path)
+        {
+            TreeView tree = Get<TreeView>(main, "TreeShow");
+            tree.SelectedNode = Node(main, path);
+            Call(main, "TreeShow_NodeMouseClick", tree, new TreeNodeMouseClickEventArgs(tree.SelectedNode, MouseButtons.Left, 1, 0, 0));
+            Application.DoEvents();
+        }
+
         public static void Click(object target, string menuItemName)
         {
             Get<ToolStripItem>(target, menuItemName).PerformClick();
