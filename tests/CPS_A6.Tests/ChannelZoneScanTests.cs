@@ -15,8 +15,6 @@ namespace CPS_A6.Tests
     {
         private const int Zones = 2, Channels = 3, Scans = 5;   // indexes of the tree's nodes under CPS
 
-
-
         private static void Press(Form form, string button)
         {
             Ui.Get<Button>(form, button).PerformClick();

@@ -10,7 +10,6 @@ namespace CPS_A6.Tests
     /// </summary>
     public class KeyMenuDmrTests
     {
-
         private static DataApp Data(FormMain main)
         {
             return Ui.Get<DataApp>(main, "dataApplication");

@@ -25,7 +25,6 @@ namespace CPS_A6.Tests
             return string.Join(",", nodes.Cast<TreeNode>().Select(n => n.Text + (n.Nodes.Count > 0 ? "(" + Shape(n.Nodes) + ")" : "")));
         }
 
-
         /// <summary>
         /// Right-clicks node and returns the context menu as it opens: "Add", "Delete" or "" when
         /// disabled.

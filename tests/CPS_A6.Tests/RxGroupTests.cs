@@ -12,7 +12,6 @@ namespace CPS_A6.Tests
     /// </summary>
     public class RxGroupTests
     {
-
         /// <summary>Right-click Delete on the tree node at path.</summary>
         internal static void DeleteNode(FormMain main, params int[] path)
         {

@@ -12,7 +12,6 @@ namespace CPS_A6.Tests
     /// </summary>
     public class SettingsTests
     {
-
         internal static void EditCell(DataGridView grid, int row, string text)
         {
             grid.CurrentCell = grid.Rows[row].Cells[1];
