@@ -80,8 +80,8 @@ namespace CPS_A6.Tests
         }
 
         /// <summary>
-        /// Types path into a file dialog and presses Open / Save; a message box is noted and
-        /// answered Yes.
+        /// Types path into a file dialog, its folder first, and presses Open / Save; a message box
+        /// is noted and answered Yes.
         /// </summary>
         private static DialogResult Answer(Form form, string path, List<string> shown)
         {
@@ -91,8 +91,12 @@ namespace CPS_A6.Tests
                 shown.Add(Ui.Get<string>(form, "msgbox_text"));
                 return DialogResult.Yes;
             }
-            name.Text = path;
-            ((Button)form.AcceptButton).PerformClick();
+            // Mono's dialog starts in the folder it last used, or ~/Desktop, which may not exist
+            foreach (string part in new[] { Path.GetDirectoryName(path), path })
+            {
+                name.Text = part;
+                ((Button)form.AcceptButton).PerformClick();
+            }
             return DialogResult.OK;
         }
 
