@@ -19,11 +19,11 @@ namespace CPS_A6
         private const byte ACK = 0x06;
         private const int BlockSize = 0x100;
         private const int Tries = 3;
-        public const int BaudRate = 115200;
+        private const int BaudRate = 115200;
         /// <summary>
         /// Milliseconds the radio has to answer a frame.
         /// </summary>
-        public const int ReplyTimeout = 1000;
+        private const int ReplyTimeout = 1000;
 
         public static SerialPort OpenPort(string portName)
         {

@@ -1023,15 +1023,6 @@ namespace CPS_A6
                     case 0:
                         this.DispFrmDevInfo(e.Node.Text);
                         break;
-                    case 2:
-                        this.DispFrmZone(e.Node.Text, -1);
-                        break;
-                    case 3:
-                        this.DispFrmChn(e.Node.Text, -1);
-                        break;
-                    case 5:
-                        this.DispFrmScan(e.Node.Text, -1);
-                        break;
                     case 7:
                         this.DispFrmDtmf(e.Node.Text);
                         break;
@@ -1214,8 +1205,8 @@ namespace CPS_A6
 
 #endif
                 this.DispAllData();
+                this.filePath = null;
             }
-            this.filePath = null;
 
         }
 
@@ -1773,6 +1764,7 @@ namespace CPS_A6
         {
             int temp1;
             int temp = 0;
+            if (!this.ctMenuList.Enabled) return;   // Mono raises Click on a menu that Opening disabled
             if (this.TreeShow.SelectedNode != null)
             {
 
@@ -2650,7 +2642,7 @@ namespace CPS_A6
                         tempNode.ImageIndex = 0x13;
                         tempNode.SelectedImageIndex = 0x13;
                         tempNode.ContextMenuStrip = this.ctMenuList;
-                        chNode[node] = tempNode;
+                        chNode[this.dataApplication.dataChnInfor[i].Cidx] = tempNode;
                         node++;
                         if (node == this.dataApplication.ChnTotal)
                         {

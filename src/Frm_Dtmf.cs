@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using CPS_A6.Data;
@@ -196,25 +195,11 @@ namespace CPS_A6
         }
 
         /// <summary>
-        /// Drops what is not a DTMF character (pasted text) and stores the code.
+        /// Stores the code.
         /// </summary>
         private void tBox_Dtmf_TextChanged(object sender, EventArgs e)
         {
             TextBox box = (TextBox)sender;
-            StringBuilder code = new StringBuilder();
-            foreach (char c in box.Text.ToUpper())
-            {
-                if (DtmfChars.IndexOf(c) >= 0)
-                {
-                    code.Append(c);
-                }
-            }
-            if (code.ToString() != box.Text)
-            {
-                box.Text = code.ToString();
-                return;
-            }
-
             if (box == tBox_Bot)
             {
                 tdata.dataDtmfSys.Bot = box.Text;

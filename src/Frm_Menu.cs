@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Threading;
-using System.Globalization;
 using CPS_A6.Data;
 
 namespace CPS_A6
@@ -15,25 +13,6 @@ namespace CPS_A6
         {
             InitializeComponent();
             bingDingTheControls(data);
-        }
-
-        private void Frm_Menu_Load(object sender, EventArgs e)
-        {
-            // The UI culture must be set before LoadLanguage so the resources for that language
-            // are picked.
-            if (FormMain.lang == "Chinese")
-            {
-                Thread.CurrentThread.CurrentUICulture = new CultureInfo("zh-CN");
-            }
-            else if (FormMain.lang == "Korean")
-            {
-                Thread.CurrentThread.CurrentUICulture = new CultureInfo("ko");
-            }
-            else
-            {
-                Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-US");
-            }
-            LanguageSel.LoadLanguage(this, typeof(Frm_Menu));
         }
 
         /// <summary>

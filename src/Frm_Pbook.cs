@@ -40,6 +40,7 @@ namespace CPS_A6
                     PhoneView.Rows[RowIndex].Cells[0].Value = tdata.dataPbookInfor[temp].PbName;
                     PhoneView.Rows[RowIndex].Cells[1].Value = Col_PbType.Items[tdata.dataPbookInfor[temp].PbType];
                     PhoneView.Rows[RowIndex].Cells[2].Value = tdata.dataPbookInfor[temp].PbNum;
+                    PhoneView.Rows[RowIndex].Cells[3].Value = Col_PbTone.Items[tdata.dataPbookInfor[temp].Rxenable];
                     if (tdata.dataPbookInfor[temp].PbType == 2)
                     {
                         PhoneView.Rows[RowIndex].Cells[2].ReadOnly = true;
@@ -271,6 +272,7 @@ namespace CPS_A6
                 PhoneView.Rows[tdata.PbTotal].Cells[0].Value = tbname;
                 PhoneView.Rows[tdata.PbTotal].Cells[1].Value = Col_PbType.Items[0];
                 PhoneView.Rows[tdata.PbTotal].Cells[2].Value = PbAddr + 1;
+                PhoneView.Rows[tdata.PbTotal].Cells[3].Value = Col_PbTone.Items[0];
                 // 联系人总数++
                 tdata.PbTotal++;
             }
@@ -396,6 +398,7 @@ namespace CPS_A6
                         }
                         break;
                     case 3:
+                        tdata.dataPbookInfor[index].Rxenable = (byte)Col_PbTone.Items.IndexOf(PhoneView.CurrentCell.Value);
                         break;
                     default:
                         break;

@@ -279,7 +279,7 @@ namespace CPS_A6
         {
             int i, j, num;
 
-            for (j = 0; j < this.tdata.ChnTotal; j++) //通道0-127
+            for (j = 0; j < DatChannelInfo.Max_Chn_Num; j++) //通道0-127
             {
                 // Channels store the group as a 1-based number, 0 meaning none; channels on
                 // the deleted group drop to 0.

@@ -74,7 +74,7 @@ namespace CPS_A6
             string str = null;
             LanguageSel.ScanCoBox.TryGetValue("0", out str);
             RlyCh.Add(str);
-            for (int i = 0; i < this.tdata.ChnTotal; i++)
+            for (int i = 0; i < DatChannelInfo.Max_Chn_Num; i++)
             {
                 if (this.tdata.dataChnInfor[i].ChanIndex != 0xffff)
                 {
@@ -100,6 +100,14 @@ namespace CPS_A6
         /// </summary>
         private void bingDingTheControls(int pos)
         {
+            // Mono keeps a cleared binding listening to its control, so the old ones are switched off.
+            foreach (Control ctl in new Control[] { this.coBox_EmergType, this.coBox_EmergMode, this.coBox_Try, this.Num_Try, this.Num_HotMic })
+            {
+                foreach (Binding bind in ctl.DataBindings)
+                {
+                    bind.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+                }
+            }
             this.coBox_EmergType.DataBindings.Clear();
             this.coBox_EmergMode.DataBindings.Clear();
             this.coBox_Try.DataBindings.Clear();
@@ -221,7 +229,7 @@ namespace CPS_A6
             // Channels refer to a list by one-based number. A link to the deleted list becomes
             // 0 (none), and later links drop by one to follow the shift below. For
             // example, deleting list 2 of 4 turns 2 into 0, 3 into 2 and 4 into 3.
-            for (int i = 0; i < this.tdata.ChnTotal; i++)
+            for (int i = 0; i < DatChannelInfo.Max_Chn_Num; i++)
             {
                 if (this.tdata.dataChnInfor[i].Emerglist == (pos + 1))
                 {
@@ -323,9 +331,9 @@ namespace CPS_A6
         private int GetChnAddr_ByChnName(string name)
         {
             int num = 0;
-            for (num = 0; num < this.tdata.ChnTotal; num++)
+            for (num = 0; num < DatChannelInfo.Max_Chn_Num; num++)
             {
-                if (this.tdata.dataChnInfor[num].ChnName == name)
+                if ((this.tdata.dataChnInfor[num].ChanIndex != 0xffff) && (this.tdata.dataChnInfor[num].ChnName == name))
                 {
                     break;
                 }
@@ -555,7 +563,7 @@ namespace CPS_A6
 
         private void tBox_Exig_Leave(object sender, EventArgs e)
         {
-            FormMain parentForm = (FormMain) base.ParentForm;
+            FormMain parentForm = (FormMain) base.MdiParent;    // still set when the box is left as the window closes
             int num2 = posIdx - 1;
             // An empty name is refused and the stored name is restored.
             if (this.tBox_Exig.Text == "")

@@ -232,8 +232,12 @@ namespace CPS_A6
 				num = this.GetNewMsgAddr();
 				// Key Message values are row numbers: rows from the new one on move down one.
 				for (int i = 0; i < 5; i++)
+				{
 					if (this.tdata.dataPushTalk[i].CallType == 1 && this.tdata.dataPushTalk[i].Message >= num)
+					{
 						this.tdata.dataPushTalk[i].Message++;
+					}
+				}
 				text = "Message " + num.ToString();
 				// Slot num - 1 is the one emptied by GetNewMsgAddr.
 				this.tdata.dataMsgInfo[num - 1].Index = (byte)num;

@@ -7,5 +7,9 @@
 cd "${1:-$(dirname "$0")/../../src/bin/Debug/net48}" || exit 1
 ./radio COM1 radio.img &
 radio=$!
-LD_PRELOAD="$PWD/libptyshim.so" xvfb-run -a -s "-screen 0 1280x1024x24" mono CPS_A6.exe
+if [ -n "$DISPLAY" ]; then
+    LD_PRELOAD="$PWD/libptyshim.so" mono CPS_A6.exe
+else
+    LD_PRELOAD="$PWD/libptyshim.so" xvfb-run -a -s "-screen 0 1280x1024x24" mono CPS_A6.exe
+fi
 kill $radio

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using CPS_A6.Data;
@@ -8,8 +7,7 @@ using Xunit;
 namespace CPS_A6.Tests
 {
     /// <summary>
-    /// The channel, zone and scan-list screens as FormMain opens them (tree node, parent node,
-    /// Edit menu), and the rules they rest on: frequency adjustment, tone parsing, delete clean-up.
+    /// The channel, zone and scan-list screens as FormMain opens them (tree node, Edit menu), and the rules they rest on: frequency adjustment, tone parsing, delete clean-up.
     /// </summary>
     public class ChannelZoneScanTests
     {
@@ -33,8 +31,6 @@ namespace CPS_A6.Tests
 
         private static string Items(Form form, string list) => string.Join("|", Ui.Get<ListBox>(form, list).Items.Cast<object>());
 
-        private static string Texts(TreeNode node) => string.Join("|", node.Nodes.Cast<TreeNode>().Select(n => n.Text));
-
         private static ComboBox Combo(Form form, string name) => Ui.Get<ComboBox>(form, name);
 
         [Fact]
@@ -43,7 +39,7 @@ namespace CPS_A6.Tests
             FormMain main = Ui.StartMain();
             try
             {
-                Ui.ClickNode(main, Channels);
+                Ui.Click(main, "mS_Edit_Chn");
                 Frm_Chn chn = FormMain.frmChn;
                 Assert.True(chn.Visible);
                 Assert.Equal("信道", chn.Text);
@@ -52,7 +48,7 @@ namespace CPS_A6.Tests
                 Press(chn, "btn_Add");
                 Press(chn, "btn_Add");
                 Assert.Equal("3 of 3", Prompt(chn));
-                Assert.Equal("CH 1|CH 2|CH 3", Texts(Ui.Node(main, Channels)));
+                Assert.Equal("CH 1|CH 2|CH 3", Ui.Texts(Ui.Node(main, Channels)));
                 Press(chn, "btn_Start");
                 Assert.Equal("CH 1", Ui.Get<TextBox>(chn, "tBox_Chnname").Text);
                 Press(chn, "btn_Next");
@@ -69,16 +65,17 @@ namespace CPS_A6.Tests
                 Assert.Equal(new[] { "提示" }, Type(chn, "tBox_Chnname", "CH 3", "tBox_Chnname_Leave"));
                 Assert.Equal("CH 1", Ui.Get<TextBox>(chn, "tBox_Chnname").Text);
                 Type(chn, "tBox_Chnname", "家", "tBox_Chnname_Leave");
-                Assert.Equal("家|CH 2|CH 3", Texts(Ui.Node(main, Channels)));
+                Assert.Equal("家|CH 2|CH 3", Ui.Texts(Ui.Node(main, Channels)));
 
                 Press(chn, "btn_Del");
                 Press(chn, "btn_Del");
-                Assert.Equal("CH 3", Texts(Ui.Node(main, Channels)));
+                Assert.Equal("CH 3", Ui.Texts(Ui.Node(main, Channels)));
                 Press(chn, "btn_Del");
                 Assert.Equal("1 of 1", Prompt(chn));
                 Assert.Equal(1, Ui.Get<DataApp>(main, "dataApplication").ChnTotal);
 
-                // A name typed just before the window is closed still reaches the data and the tree.
+                // A name typed just before the only open screen is closed still reaches the tree.
+                main.MdiChildren.Single(f => f is Frm_Devinfo).Close();
                 Ui.Get<TextBox>(chn, "tBox_Chnname").Focus();
                 Ui.Get<TextBox>(chn, "tBox_Chnname").Text = "Last";
                 chn.Close();
@@ -267,15 +264,15 @@ namespace CPS_A6.Tests
                 Ui.ClickNode(main, Channels, 1);
                 Press(FormMain.frmChn, "btn_Del");   // CH 2 and CH 3 go: CH 1 and CH 4 stay in slots 0 and 3
 
-                Ui.ClickNode(main, Zones);
+                Ui.Click(main, "mS_Edit_Zone");
                 Frm_Zone zone = FormMain.frmZone;
                 Assert.Equal("区域", zone.Text);
                 Press(zone, "btn_ListAdd");
                 Assert.Equal("2 of 2", Prompt(zone));
-                Assert.Equal("Zone1|Zone2", Texts(Ui.Node(main, Zones)));
+                Assert.Equal("Zone1|Zone2", Ui.Texts(Ui.Node(main, Zones)));
                 Assert.Equal(new[] { "提示" }, Type(zone, "tBox_Zone", "Zone1", "tBox_ZoneName_Leave"));
                 Type(zone, "tBox_Zone", "家", "tBox_ZoneName_Leave");
-                Assert.Equal("Zone1|家", Texts(Ui.Node(main, Zones)));
+                Assert.Equal("Zone1|家", Ui.Texts(Ui.Node(main, Zones)));
 
                 Assert.Equal("CH 4|CH 1", Items(zone, "listBox1") + "|" + Items(zone, "listBox2"));
                 Press(zone, "btn_Add");
@@ -290,7 +287,7 @@ namespace CPS_A6.Tests
                 Press(zone, "btn_ListDel");
                 Assert.Equal("1 of 1", Prompt(zone));
                 Press(zone, "btn_ListDel");
-                Assert.Equal("Zone1", Texts(Ui.Node(main, Zones)));
+                Assert.Equal("Zone1", Ui.Texts(Ui.Node(main, Zones)));
             }
             finally
             {
@@ -338,7 +335,7 @@ namespace CPS_A6.Tests
                 Assert.Equal("扫描列表", scan.Text);
                 Press(scan, "btn_ListAdd");
                 Assert.Equal("2 of 2", Prompt(scan));
-                Assert.Equal("Scan list1|Scan list2", Texts(Ui.Node(main, Scans)));
+                Assert.Equal("Scan list1|Scan list2", Ui.Texts(Ui.Node(main, Scans)));
                 Type(scan, "tBox_Scan", "Home", "tBox_Scan_Leave");
                 Assert.Equal("Home", Ui.Node(main, Scans, 1).Text);
 
@@ -397,11 +394,8 @@ namespace CPS_A6.Tests
                 Assert.Equal("无|Scan list1|Scan list3", string.Join("|", Combo(chn, "coBox_Scan").Items.Cast<object>()));
 
                 // The tree's Delete clears them too.
-                TreeView tree = Ui.Get<TreeView>(main, "TreeShow");
-                tree.SelectedNode = Ui.Node(main, Scans, 1);
-                Ui.Call(main, "ctMenuList_Opening", null, new CancelEventArgs());
-                Ui.Call(main, "ctMenuList_Click", null, EventArgs.Empty);
-                Assert.Equal("Scan list1", Texts(Ui.Node(main, Scans)));
+                Ui.ClickMenu(main, Ui.Node(main, Scans, 1));
+                Assert.Equal("Scan list1", Ui.Texts(Ui.Node(main, Scans)));
                 Assert.Equal(0, data.dataChnInfor[2].Scanlist);
             }
             finally

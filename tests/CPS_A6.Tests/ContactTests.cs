@@ -91,6 +91,14 @@ namespace CPS_A6.Tests
             Assert.Equal(new[] { "Contact1", "Contact2", "Contact3" }, Names(pb));
             Assert.Equal(new object[] { "组呼", 3 }, new[] { Ui.Get<DataGridView>(pb, "PhoneView").Rows[2].Cells[1].Value, Ui.Get<DataGridView>(pb, "PhoneView").Rows[2].Cells[2].Value });
             Assert.True(Ui.Get<Button>(pb, "DeletePbk").Enabled);
+
+            // The call alert column shows and keeps each contact's own value.
+            Assert.Equal("是|否", Ui.Get<DataGridView>(pb, "PhoneView").Rows[0].Cells[3].Value + "|" + Ui.Get<DataGridView>(pb, "PhoneView").Rows[2].Cells[3].Value);
+            Edit(pb, 2, 3, "是");
+            Assert.Equal(1, Ui.Get<DataApp>(main, "dataApplication").dataPbookInfor[2].Rxenable);
+            pb.Close();
+            pb = OpenContacts(main);
+            Assert.Equal("是", Ui.Get<DataGridView>(pb, "PhoneView").Rows[2].Cells[3].Value);
             main.Close();
         }
 

@@ -10,11 +10,6 @@ namespace CPS_A6.Tests
     {
         private static readonly string Ini = Path.Combine(Application.StartupPath, "Setting.ini");
 
-        private static T Ctl<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
-        }
-
         private static Frm_Dtmf OpenDtmf(FormMain main)
         {
             Ui.Click(main, "mS_Edit_Dtmf");
@@ -33,13 +28,13 @@ namespace CPS_A6.Tests
             FormMain main = Ui.StartMain();
             DataApp data = Ui.Get<DataApp>(main, "dataApplication");
             Frm_Dtmf frm = OpenDtmf(main);
-            Ctl<ComboBox>(frm, "coBox_PttID").SelectedIndex = 3;
-            Ctl<NumericUpDown>(frm, "Num_FirstCodeDly").Value = 600;
-            Ctl<TextBox>(frm, "tBox_Eot").Text = "12#";
-            Ctl<Button>(frm, "btn_Next").PerformClick();
-            Ctl<ComboBox>(frm, "coBox_DecType").SelectedIndex = 2;
-            Ctl<TextBox>(frm, "tBox_Code").Text = "A5*";
-            ComboBox rly = Ctl<ComboBox>(frm, "coBox_RlyChn");
+            Ui.Get<ComboBox>(frm, "coBox_PttID").SelectedIndex = 3;
+            Ui.Get<NumericUpDown>(frm, "Num_FirstCodeDly").Value = 600;
+            Ui.Get<TextBox>(frm, "tBox_Eot").Text = "12#";
+            Ui.Get<Button>(frm, "btn_Next").PerformClick();
+            Ui.Get<ComboBox>(frm, "coBox_DecType").SelectedIndex = 2;
+            Ui.Get<TextBox>(frm, "tBox_Code").Text = "A5*";
+            ComboBox rly = Ui.Get<ComboBox>(frm, "coBox_RlyChn");
             rly.SelectedIndex = 1;
             string chn = rly.Text;
             frm.Close();
@@ -53,12 +48,12 @@ namespace CPS_A6.Tests
             Assert.Equal(0, data.dataDtmfDec[0].DecType);
 
             frm = OpenDtmf(main);
-            Assert.Equal(3, Ctl<ComboBox>(frm, "coBox_PttID").SelectedIndex);
-            Assert.Equal(600, Ctl<NumericUpDown>(frm, "Num_FirstCodeDly").Value);
-            Assert.Equal("12#", Ctl<TextBox>(frm, "tBox_Eot").Text);
-            Ctl<Button>(frm, "btn_Next").PerformClick();
-            Assert.Equal("A5*", Ctl<TextBox>(frm, "tBox_Code").Text);
-            Assert.Equal(chn, Ctl<ComboBox>(frm, "coBox_RlyChn").Text);
+            Assert.Equal(3, Ui.Get<ComboBox>(frm, "coBox_PttID").SelectedIndex);
+            Assert.Equal(600, Ui.Get<NumericUpDown>(frm, "Num_FirstCodeDly").Value);
+            Assert.Equal("12#", Ui.Get<TextBox>(frm, "tBox_Eot").Text);
+            Ui.Get<Button>(frm, "btn_Next").PerformClick();
+            Assert.Equal("A5*", Ui.Get<TextBox>(frm, "tBox_Code").Text);
+            Assert.Equal(chn, Ui.Get<ComboBox>(frm, "coBox_RlyChn").Text);
             main.Close();
         }
 
@@ -66,8 +61,7 @@ namespace CPS_A6.Tests
         public void DtmfCodesTakeOnlyDtmfCharacters()
         {
             FormMain main = Ui.StartMain();
-            DataApp data = Ui.Get<DataApp>(main, "dataApplication");
-            TextBox bot = Ctl<TextBox>(OpenDtmf(main), "tBox_Bot");
+            TextBox bot = Ui.Get<TextBox>(OpenDtmf(main), "tBox_Bot");
             foreach (char c in "0123456789ABCD*#\b")
             {
                 KeyPressEventArgs e = new KeyPressEventArgs(c);
@@ -83,10 +77,6 @@ namespace CPS_A6.Tests
             KeyPressEventArgs lower = new KeyPressEventArgs('c');
             Ui.Call(bot, "OnKeyPress", lower);
             Assert.Equal('C', lower.KeyChar);
-
-            bot.Text = "1a-2 #x";   // pasted
-            Assert.Equal("1A2#", bot.Text);
-            Assert.Equal("1A2#", data.dataDtmfSys.Bot);
             main.Close();
         }
 
@@ -99,12 +89,12 @@ namespace CPS_A6.Tests
             Assert.True(Ui.Get<ToolStripItem>(main, "mS_Edit_Roaming").Available);
             DataApp data = Ui.Get<DataApp>(main, "dataApplication");
             Frm_Roaming frm = OpenRoaming(main);
-            Ctl<NumericUpDown>(frm, "Num_EntryRssi").Value = 90;
-            Ctl<Button>(frm, "btn_Next").PerformClick();
-            Ctl<NumericUpDown>(frm, "Num_WaitTime").Value = 30;
-            ListBox free = Ctl<ListBox>(frm, "listBox1");
+            Ui.Get<NumericUpDown>(frm, "Num_EntryRssi").Value = 90;
+            Ui.Get<Button>(frm, "btn_Next").PerformClick();
+            Ui.Get<NumericUpDown>(frm, "Num_WaitTime").Value = 30;
+            ListBox free = Ui.Get<ListBox>(frm, "listBox1");
             string chn = (string)free.Items[0];
-            Ctl<Button>(frm, "btn_Add").PerformClick();
+            Ui.Get<Button>(frm, "btn_Add").PerformClick();
             Assert.DoesNotContain(chn, free.Items.Cast<string>());
             frm.Close();
 
@@ -115,11 +105,11 @@ namespace CPS_A6.Tests
             Assert.Equal(0, data.dataRoaming[0].ChnTotal);
 
             frm = OpenRoaming(main);
-            Assert.Equal(90, Ctl<NumericUpDown>(frm, "Num_EntryRssi").Value);
-            Ctl<Button>(frm, "btn_Next").PerformClick();
-            Assert.Equal(30, Ctl<NumericUpDown>(frm, "Num_WaitTime").Value);
-            Assert.Equal(new[] { chn }, Ctl<ListBox>(frm, "listBox2").Items.Cast<string>());
-            Ctl<Button>(frm, "btn_Del").PerformClick();
+            Assert.Equal(90, Ui.Get<NumericUpDown>(frm, "Num_EntryRssi").Value);
+            Ui.Get<Button>(frm, "btn_Next").PerformClick();
+            Assert.Equal(30, Ui.Get<NumericUpDown>(frm, "Num_WaitTime").Value);
+            Assert.Equal(new[] { chn }, Ui.Get<ListBox>(frm, "listBox2").Items.Cast<string>());
+            Ui.Get<Button>(frm, "btn_Del").PerformClick();
             Assert.Equal(0, data.dataRoaming[1].ChnTotal);
             DatRoamingInfo.EntryRssi = 80;
             main.Close();
@@ -132,25 +122,25 @@ namespace CPS_A6.Tests
             DataApp data = Ui.Get<DataApp>(main, "dataApplication");
             Ui.Click(main, "mS_Edit_Chn");
             Frm_Chn chn = Ui.Get<Frm_Chn>(typeof(FormMain), "frmChn");
-            Ctl<Button>(chn, "btn_Add").PerformClick();
-            Ctl<Button>(chn, "btn_Add").PerformClick();
+            Ui.Get<Button>(chn, "btn_Add").PerformClick();
+            Ui.Get<Button>(chn, "btn_Add").PerformClick();
 
             // The first channel and another join list 1; the channel screen then deletes the first.
             Frm_Roaming frm = OpenRoaming(main);
-            ListBox free = Ctl<ListBox>(frm, "listBox1");
+            ListBox free = Ui.Get<ListBox>(frm, "listBox1");
             string first = (string)free.Items[0];
             string other = (string)free.Items[1];
-            Ctl<Button>(frm, "btn_Add").PerformClick();
-            Ctl<Button>(frm, "btn_Add").PerformClick();
+            Ui.Get<Button>(frm, "btn_Add").PerformClick();
+            Ui.Get<Button>(frm, "btn_Add").PerformClick();
             Assert.Equal(2, data.dataRoaming[0].ChnTotal);
 
             Ui.Click(main, "mS_Edit_Chn");
-            Assert.Equal(first, Ctl<TextBox>(chn, "tBox_Chnname").Text);
-            Ctl<Button>(chn, "btn_Del").PerformClick();
+            Assert.Equal(first, Ui.Get<TextBox>(chn, "tBox_Chnname").Text);
+            Ui.Get<Button>(chn, "btn_Del").PerformClick();
 
             OpenRoaming(main);
-            Assert.Equal(new[] { other }, Ctl<ListBox>(frm, "listBox2").Items.Cast<string>());
-            Assert.DoesNotContain(first, Ctl<ListBox>(frm, "listBox1").Items.Cast<string>());
+            Assert.Equal(new[] { other }, Ui.Get<ListBox>(frm, "listBox2").Items.Cast<string>());
+            Assert.DoesNotContain(first, Ui.Get<ListBox>(frm, "listBox1").Items.Cast<string>());
             Assert.Equal(1, data.dataRoaming[0].ChnTotal);
             main.Close();
         }

@@ -31,6 +31,10 @@ namespace CPS_A6.Tests
             }
             data.ZoneTotal = 2; data.ChnTotal = 3; data.PbTotal = 2; data.RxGrpTotal = 2;
             data.EmergTotal = 1; data.ScanTotal = 1; data.MsgTotal = 2;
+            for (int i = 0; i < 3; i++)
+            {
+                data.dataChnInfor[i].Cidx = 2 - i;   // the channels' rows run against their slots
+            }
             DatZoneInfo.Cur_Zone_Idx = 1; DatPbookInfo.PbHeadIdx = 2; DatRoamingInfo.EntryRssi = 70; DatRoamingInfo.ExitRssi = 90;
             byte[] image = DataProtocol.GetBufFullData();
             image[0x800] = 3;   // the image's key functions: only the first 3; its device's range
@@ -48,7 +52,8 @@ namespace CPS_A6.Tests
             Ui.Answering(f => Answer(f, path, new List<string>()), () => Ui.Click(main, "mS_File_Open"));
 
             Assert.Equal(saved, Dump(Ui.Get<DataApp>(main, "dataApplication")));
-            Assert.Equal(data.dataZoneInfor[1].ZoneName, Ui.Get<TreeView>(main, "TreeShow").Nodes[0].Nodes[2].Nodes[1].Text);
+            Assert.Equal(data.dataZoneInfor[1].ZoneName, Ui.Node(main, 2, 1).Text);
+            Assert.Equal(string.Join("|", data.dataChnInfor.Take(3).Reverse().Select(c => c.ChnName)), Ui.Texts(Ui.Node(main, 3)));
             Assert.Equal(4, ProKeyEnum.Long1Pkey.Count);
             Assert.Equal("410Mhz-470Mhz", Ui.Get<Label>(main, "label_FreqRange").Text);
             main.Close();

@@ -10,11 +10,6 @@ namespace CPS_A6.Tests
     /// </summary>
     public class KeyMenuDmrTests
     {
-        private static DataApp Data(FormMain main)
-        {
-            return Ui.Get<DataApp>(main, "dataApplication");
-        }
-
         private static void FileNew(FormMain main)
         {
             Ui.Answering(f => DialogResult.Yes, () => Ui.Click(main, "mS_File_New"));
@@ -31,14 +26,14 @@ namespace CPS_A6.Tests
             Assert.False(Ui.Get<ComboBox>(frm, "coBox_Contact3").Enabled);
 
             Ui.Get<ComboBox>(frm, "coBox_Short2").SelectedItem = func[ProKeyEnum.KEY_FUNC_PUSHTOTALK_3];
-            Assert.Equal(ProKeyEnum.KEY_FUNC_PUSHTOTALK_3, Data(main).dataKeySetInfor[1].ShortPress);
+            Assert.Equal(ProKeyEnum.KEY_FUNC_PUSHTOTALK_3, Ui.Get<DataApp>(main, "dataApplication").dataKeySetInfor[1].ShortPress);
             Assert.True(Ui.Get<ComboBox>(frm, "coBox_Contact3").Enabled);
             Assert.False(Ui.Get<ComboBox>(frm, "coBox_Msg3").Enabled);
             Ui.Get<ComboBox>(frm, "coBox_Contact3").SelectedItem = "Contact1";
             Ui.Get<ComboBox>(frm, "coBox_CallType3").SelectedIndex = 1;
             Assert.True(Ui.Get<ComboBox>(frm, "coBox_Msg3").Enabled);
-            Assert.Equal(1, Data(main).dataPushTalk[2].ContactsIdx);
-            Assert.Equal(1, Data(main).dataPushTalk[2].CallType);
+            Assert.Equal(1, Ui.Get<DataApp>(main, "dataApplication").dataPushTalk[2].ContactsIdx);
+            Assert.Equal(1, Ui.Get<DataApp>(main, "dataApplication").dataPushTalk[2].CallType);
 
             frm.Close();
             Ui.Click(main, "mS_Edit_pressKey");
@@ -49,7 +44,7 @@ namespace CPS_A6.Tests
             FileNew(main);
             Ui.ClickNode(main, 1, 1);
             Assert.Equal(func[ProKeyEnum.KEY_FUNC_NONE], Ui.Get<ComboBox>(FormMain.frmKeySet, "coBox_Short2").Text);
-            Assert.Equal(0, Data(main).dataPushTalk[2].ContactsIdx);
+            Assert.Equal(0, Ui.Get<DataApp>(main, "dataApplication").dataPushTalk[2].ContactsIdx);
             main.Close();
         }
 
@@ -62,8 +57,8 @@ namespace CPS_A6.Tests
             Assert.False(Ui.Get<CheckBox>(frm, "cBox_VoxSw").Checked);
             Ui.Get<CheckBox>(frm, "cBox_VoxSw").Checked = true;
             Ui.Get<NumericUpDown>(frm, "Num_HangTime").Value = 20;
-            Assert.Equal(1, Data(main).dataMenuCfgInfor.VoxSw);
-            Assert.Equal(20, Data(main).dataMenuCfgInfor.HangTime);
+            Assert.Equal(1, Ui.Get<DataApp>(main, "dataApplication").dataMenuCfgInfor.VoxSw);
+            Assert.Equal(20, Ui.Get<DataApp>(main, "dataApplication").dataMenuCfgInfor.HangTime);
 
             frm.Close();
             Ui.Click(main, "mS_Edit_Menu");
@@ -88,8 +83,8 @@ namespace CPS_A6.Tests
             Assert.Equal(125, Ui.Get<NumericUpDown>(frm, "Num_TxWakeup").Value);
             Ui.Get<CheckBox>(frm, "cBox_RemoteEn").Checked = true;
             Ui.Get<NumericUpDown>(frm, "Num_RemoteTime").Value = 30;
-            Assert.Equal(1, Data(main).dataDmrSet.RemoteEn);
-            Assert.Equal(30, Data(main).dataDmrSet.RemoteTime);
+            Assert.Equal(1, Ui.Get<DataApp>(main, "dataApplication").dataDmrSet.RemoteEn);
+            Assert.Equal(30, Ui.Get<DataApp>(main, "dataApplication").dataDmrSet.RemoteTime);
 
             frm.Close();
             Ui.ClickNode(main, 4, 0);

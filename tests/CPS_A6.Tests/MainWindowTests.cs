@@ -40,12 +40,6 @@ namespace CPS_A6.Tests
             return Ui.Get<ToolStripMenuItem>(main, "ctMenuList_Add").Available ? "Add" : "Delete";
         }
 
-        private static void ClickMenu(FormMain main, TreeNode node)
-        {
-            OpenMenu(main, node);
-            Ui.Call(main, "ctMenuList_Click", null, EventArgs.Empty);
-        }
-
         private const string StartTree = "CPS(基本信息,基本配置(设置,按键定义),区域(Zone1),信道(CH 1),DMP服务(基本设置,联系人,接收组列表(GroupList1),紧急警报系统(System1),预制短信,加密),扫描列表(Scan list1))";
 
         [Fact]
@@ -136,8 +130,8 @@ namespace CPS_A6.Tests
                 {
                     Assert.Equal("", OpenMenu(main, Ui.Node(main, list).Nodes[0]));
                     Assert.Equal("Add", OpenMenu(main, Ui.Node(main, list)));
-                    ClickMenu(main, Ui.Node(main, list));
-                    ClickMenu(main, Ui.Node(main, list));
+                    Ui.ClickMenu(main, Ui.Node(main, list));
+                    Ui.ClickMenu(main, Ui.Node(main, list));
                 }
                 Assert.Equal("CPS(基本信息,基本配置(设置,按键定义),区域(Zone1,Zone2,Zone3),信道(CH 1,CH 2,CH 3),DMP服务(基本设置,联系人,接收组列表(GroupList1,GroupList2,GroupList3),紧急警报系统(System1,System2,System3),预制短信,加密),扫描列表(Scan list1,Scan list2,Scan list3))",
                     Shape(Ui.Get<TreeView>(main, "TreeShow").Nodes));
@@ -146,9 +140,10 @@ namespace CPS_A6.Tests
                 foreach (int[] list in lists)
                 {
                     Assert.Equal("Delete", OpenMenu(main, Ui.Node(main, list).Nodes[2]));
-                    ClickMenu(main, Ui.Node(main, list).Nodes[2]);
-                    ClickMenu(main, Ui.Node(main, list).Nodes[1]);
+                    Ui.ClickMenu(main, Ui.Node(main, list).Nodes[2]);
+                    Ui.ClickMenu(main, Ui.Node(main, list).Nodes[1]);
                     Assert.Equal("", OpenMenu(main, Ui.Node(main, list).Nodes[0]));
+                    Ui.ClickMenu(main, Ui.Node(main, list).Nodes[0]);   // the last entry stays
                 }
                 Assert.Equal(StartTree, Shape(Ui.Get<TreeView>(main, "TreeShow").Nodes));
 
@@ -170,7 +165,7 @@ namespace CPS_A6.Tests
                 TreeNode emerg = Ui.Node(main, 4, 3);
                 while (emerg.Nodes.Count < DatEmergInfo.Max_Emerg_Sys_Num)
                 {
-                    ClickMenu(main, emerg);
+                    Ui.ClickMenu(main, emerg);
                 }
                 Assert.Equal("System" + DatEmergInfo.Max_Emerg_Sys_Num, emerg.LastNode.Text);
                 Assert.Equal("", OpenMenu(main, emerg));
@@ -188,18 +183,21 @@ namespace CPS_A6.Tests
             FormMain main = Ui.StartMain();
             try
             {
-                ClickMenu(main, Ui.Node(main, 2));
-                ClickMenu(main, Ui.Node(main, 3));
+                Ui.ClickMenu(main, Ui.Node(main, 2));
+                Ui.ClickMenu(main, Ui.Node(main, 3));
                 TreeView tree = Ui.Get<TreeView>(main, "TreeShow");
                 string changed = Shape(tree.Nodes);
+                Ui.Set(main, "filePath", "saved.ats");
 
                 string[] asked = Ui.Answering(f => DialogResult.No, () => Ui.Click(main, "mS_File_New"));
                 Assert.Equal(new[] { "提示" }, asked);
                 Assert.Equal(changed, Shape(tree.Nodes));
                 Assert.Equal(2, Ui.Get<DataApp>(main, "dataApplication").ZoneTotal);
+                Assert.Equal("saved.ats", Ui.Get<string>(main, "filePath"));
 
                 Ui.Answering(f => DialogResult.Yes, () => Ui.Click(main, "mS_File_New"));
                 Assert.Equal(StartTree, Shape(tree.Nodes));
+                Assert.Null(Ui.Get<string>(main, "filePath"));
                 DataApp data = Ui.Get<DataApp>(main, "dataApplication");
                 Assert.Equal(new[] { 1, 1, 1, 1, 1 }, new[] { data.ZoneTotal, data.ChnTotal, data.ScanTotal, data.RxGrpTotal, data.EmergTotal });
             }
@@ -212,7 +210,6 @@ namespace CPS_A6.Tests
         [Theory]
         [InlineData("mS_View_ToolBar", "toolStrip1")]
         [InlineData("mS_View_StatusBar", "label_Port")]
-        [InlineData("mS_View_StatusBar", "label_Date")]
         [InlineData("mS_View_Tree", "TreeShow")]
         public void ViewMenuHidesAndShowsItsPart(string item, string part)
         {

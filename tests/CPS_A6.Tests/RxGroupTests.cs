@@ -12,19 +12,6 @@ namespace CPS_A6.Tests
     /// </summary>
     public class RxGroupTests
     {
-        /// <summary>Right-click Delete on the tree node at path.</summary>
-        internal static void DeleteNode(FormMain main, params int[] path)
-        {
-            TreeView tree = Ui.Get<TreeView>(main, "TreeShow");
-            tree.SelectedNode = path.Aggregate(tree.Nodes[0], (n, i) => n.Nodes[i]);
-            Ui.Call(main, "ctMenuList_Click", null, EventArgs.Empty);
-        }
-
-        internal static string[] Texts(TreeNode node)
-        {
-            return node.Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();
-        }
-
         private static string[] Items(Frm_RxGrp grp, string list)
         {
             return Ui.Get<ListBox>(grp, list).Items.Cast<object>().Select(o => o.ToString()).ToArray();
@@ -80,13 +67,13 @@ namespace CPS_A6.Tests
             Ui.Call(grp, "btn_Start_Click", null, EventArgs.Empty);
             Ui.Call(grp, "btn_ListDel_Click", null, EventArgs.Empty);
 
-            TreeNode lists = Ui.Get<TreeView>(main, "TreeShow").Nodes[0].Nodes[4].Nodes[2];
-            Assert.Equal(new[] { "GroupList2", "GroupList3" }, Texts(lists));
+            TreeNode lists = Ui.Node(main, 4, 2);
+            Assert.Equal("GroupList2|GroupList3", Ui.Texts(lists));
             Ui.Call(grp, "tBox_RxGrpName_Leave", null, EventArgs.Empty);
             Ui.Call(grp, "btn_End_Click", null, EventArgs.Empty);
             Ui.Call(grp, "tBox_RxGrpName_Leave", null, EventArgs.Empty);
             Assert.Equal("GroupList3", Ui.Get<TextBox>(grp, "tBox_RxGrpName").Text);
-            Assert.Equal(new[] { "GroupList2", "GroupList3" }, Texts(lists));
+            Assert.Equal("GroupList2|GroupList3", Ui.Texts(lists));
             Assert.Equal("2 of 2", Ui.Get<Label>(grp, "lbl_prompt").Text);
             main.Close();
         }
@@ -110,10 +97,10 @@ namespace CPS_A6.Tests
             Ui.Call(grp, "btn_Last_Click", null, EventArgs.Empty);
             Ui.Call(grp, "btn_ListDel_Click", null, EventArgs.Empty);
             Assert.Equal(new[] { 1, 0, 2 }, data.dataChnInfor.Take(3).Select(c => c.Rxgrp));
-            DeleteNode(main, 4, 2, 0);
+            Ui.ClickMenu(main, Ui.Node(main, 4, 2, 0));
             Assert.Equal(new[] { 0, 0, 1 }, data.dataChnInfor.Take(3).Select(c => c.Rxgrp));
             Assert.Equal(1, data.RxGrpTotal);
-            Assert.Equal(new[] { "GroupList3" }, Texts(Ui.Get<TreeView>(main, "TreeShow").Nodes[0].Nodes[4].Nodes[2]));
+            Assert.Equal("GroupList3", Ui.Texts(Ui.Node(main, 4, 2)));
             main.Close();
         }
     }

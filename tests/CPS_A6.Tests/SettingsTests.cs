@@ -117,16 +117,13 @@ namespace CPS_A6.Tests
             Ui.ClickNode(main, 1, 0);
             ComboBox zones = Ui.Get<ComboBox>(FormMain.frmGSet, "Cobox_WorkZone");
             Assert.Single(zones.Items);
-            TreeView tree = Ui.Get<TreeView>(main, "TreeShow");
-            tree.SelectedNode = tree.Nodes[0].Nodes[2];
-            Ui.Call(main, "ctMenuList_Click", null, System.EventArgs.Empty);
+            Ui.ClickMenu(main, Ui.Node(main, 2));
             Assert.Equal(2, zones.Items.Count);
             zones.SelectedIndex = 1;
             Assert.Equal(1, DatZoneInfo.Cur_Zone_Idx);
 
-            tree.SelectedNode = tree.Nodes[0].Nodes[2].Nodes[1];
-            Ui.Call(main, "ctMenuList_Click", null, System.EventArgs.Empty);
-            Assert.Equal(new object[] { tree.Nodes[0].Nodes[2].Nodes[0].Text }, zones.Items.Cast<object>());
+            Ui.ClickMenu(main, Ui.Node(main, 2, 1));
+            Assert.Equal(new object[] { Ui.Node(main, 2, 0).Text }, zones.Items.Cast<object>());
             Assert.Equal(0, DatZoneInfo.Cur_Zone_Idx);
             FormMain.frmGSet.Close();
             main.Close();

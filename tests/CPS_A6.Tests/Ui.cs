@@ -106,6 +106,25 @@ namespace CPS_A6.Tests
             Application.DoEvents();
         }
 
+        /// <summary>
+        /// Right-clicks the tree node and clicks its context menu (Add or Delete) as the user does.
+        /// </summary>
+        public static void ClickMenu(FormMain main, TreeNode node)
+        {
+            Get<TreeView>(main, "TreeShow").SelectedNode = node;
+            Call(main, "ctMenuList_Opening", null, new System.ComponentModel.CancelEventArgs());
+            Call(main, "ctMenuList_Click", null, EventArgs.Empty);
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// The texts of the node's children, joined by "|".
+        /// </summary>
+        public static string Texts(TreeNode node)
+        {
+            return string.Join("|", node.Nodes.Cast<TreeNode>().Select(n => n.Text));
+        }
+
         public static void Click(object target, string menuItemName)
         {
             Get<ToolStripItem>(target, menuItemName).PerformClick();
