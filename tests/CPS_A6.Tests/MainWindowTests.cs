@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -23,21 +22,6 @@ namespace CPS_A6.Tests
         private static string Shape(TreeNodeCollection nodes)
         {
             return string.Join(",", nodes.Cast<TreeNode>().Select(n => n.Text + (n.Nodes.Count > 0 ? "(" + Shape(n.Nodes) + ")" : "")));
-        }
-
-        /// <summary>
-        /// Right-clicks node and returns the context menu as it opens: "Add", "Delete" or "" when
-        /// disabled.
-        /// </summary>
-        private static string OpenMenu(FormMain main, TreeNode node)
-        {
-            Ui.Get<TreeView>(main, "TreeShow").SelectedNode = node;
-            Ui.Call(main, "ctMenuList_Opening", null, new CancelEventArgs());
-            if (!Ui.Get<ContextMenuStrip>(main, "ctMenuList").Enabled)
-            {
-                return "";
-            }
-            return Ui.Get<ToolStripMenuItem>(main, "ctMenuList_Add").Available ? "Add" : "Delete";
         }
 
         private const string StartTree = "CPS(基本信息,基本配置(设置,按键定义),区域(Zone1),信道(CH 1),DMP服务(基本设置,联系人,接收组列表(GroupList1),紧急警报系统(System1),预制短信,加密),扫描列表(Scan list1))";
@@ -128,8 +112,8 @@ namespace CPS_A6.Tests
                 int[][] lists = { new[] { 2 }, new[] { 3 }, new[] { 5 }, new[] { 4, 2 }, new[] { 4, 3 } };
                 foreach (int[] list in lists)
                 {
-                    Assert.Equal("", OpenMenu(main, Ui.Node(main, list).Nodes[0]));
-                    Assert.Equal("Add", OpenMenu(main, Ui.Node(main, list)));
+                    Assert.Equal("", Ui.OpenMenu(main, Ui.Node(main, list).Nodes[0]));
+                    Assert.Equal("Add", Ui.OpenMenu(main, Ui.Node(main, list)));
                     Ui.ClickMenu(main, Ui.Node(main, list));
                     Ui.ClickMenu(main, Ui.Node(main, list));
                 }
@@ -139,10 +123,10 @@ namespace CPS_A6.Tests
                 // Deleting the third or fourth entry of a list touches no other list.
                 foreach (int[] list in lists)
                 {
-                    Assert.Equal("Delete", OpenMenu(main, Ui.Node(main, list).Nodes[2]));
+                    Assert.Equal("Delete", Ui.OpenMenu(main, Ui.Node(main, list).Nodes[2]));
                     Ui.ClickMenu(main, Ui.Node(main, list).Nodes[2]);
                     Ui.ClickMenu(main, Ui.Node(main, list).Nodes[1]);
-                    Assert.Equal("", OpenMenu(main, Ui.Node(main, list).Nodes[0]));
+                    Assert.Equal("", Ui.OpenMenu(main, Ui.Node(main, list).Nodes[0]));
                     Ui.ClickMenu(main, Ui.Node(main, list).Nodes[0]);   // the last entry stays
                 }
                 Assert.Equal(StartTree, Shape(Ui.Get<TreeView>(main, "TreeShow").Nodes));
@@ -168,8 +152,8 @@ namespace CPS_A6.Tests
                     Ui.ClickMenu(main, emerg);
                 }
                 Assert.Equal("System" + DatEmergInfo.Max_Emerg_Sys_Num, emerg.LastNode.Text);
-                Assert.Equal("", OpenMenu(main, emerg));
-                Assert.Equal("Delete", OpenMenu(main, emerg.LastNode));
+                Assert.Equal("", Ui.OpenMenu(main, emerg));
+                Assert.Equal("Delete", Ui.OpenMenu(main, emerg.LastNode));
             }
             finally
             {

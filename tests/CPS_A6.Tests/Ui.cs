@@ -107,12 +107,26 @@ namespace CPS_A6.Tests
         }
 
         /// <summary>
+        /// Right-clicks the tree node and returns its context menu as it opens: "Add", "Delete"
+        /// or "" when disabled.
+        /// </summary>
+        public static string OpenMenu(FormMain main, TreeNode node)
+        {
+            Get<TreeView>(main, "TreeShow").SelectedNode = node;
+            Call(main, "ctMenuList_Opening", null, new System.ComponentModel.CancelEventArgs());
+            if (!Get<ContextMenuStrip>(main, "ctMenuList").Enabled)
+            {
+                return "";
+            }
+            return Get<ToolStripMenuItem>(main, "ctMenuList_Add").Available ? "Add" : "Delete";
+        }
+
+        /// <summary>
         /// Right-clicks the tree node and clicks its context menu (Add or Delete) as the user does.
         /// </summary>
         public static void ClickMenu(FormMain main, TreeNode node)
         {
-            Get<TreeView>(main, "TreeShow").SelectedNode = node;
-            Call(main, "ctMenuList_Opening", null, new System.ComponentModel.CancelEventArgs());
+            OpenMenu(main, node);
             Call(main, "ctMenuList_Click", null, EventArgs.Empty);
             Application.DoEvents();
         }
