@@ -17,6 +17,10 @@ namespace CPS_A6
         public Frm_Pbook(DataApp data)
         {
             InitializeComponent();
+            // Mono makes the binding context when it is first asked for, as the first drop-down
+            // cell starts its edit, and rebinds the grid then, which ends that edit and starts one
+            // on the first cell. The form has its own before any row exists.
+            this.BindingContext = new BindingContext();
             tdata = data;
         }
         /// <summary>

@@ -39,8 +39,8 @@ namespace CPS_A6.Tests
 
         /// <summary>
         /// The user's edit of one cell: the cell becomes current, takes the value, and the grid
-        /// ends the edit. (Mono's combo cells lose their value on entering edit mode, so the
-        /// cell is set as the finished edit leaves it.)
+        /// ends the edit. (The cell is set as the finished edit leaves it;
+        /// FirstDropDownPickAfterOpeningIsStored goes through the grid's own editor.)
         /// </summary>
         internal static void Edit(Frm_Pbook pb, int row, int col, object value)
         {
@@ -99,6 +99,24 @@ namespace CPS_A6.Tests
             pb.Close();
             pb = OpenContacts(main);
             Assert.Equal("是", Ui.Get<DataGridView>(pb, "PhoneView").Rows[2].Cells[3].Value);
+            main.Close();
+        }
+
+        [Fact]
+        public void FirstDropDownPickAfterOpeningIsStored()
+        {
+            FormMain main = Start();
+            DataApp data = Ui.Get<DataApp>(main, "dataApplication");
+            Frm_Pbook pb = OpenContacts(main);
+            DataGridView grid = Ui.Get<DataGridView>(pb, "PhoneView");
+            Add(pb);
+
+            // The grid's own editing, as a click on the cell and a pick from its list do it.
+            grid.CurrentCell = grid.Rows[1].Cells[3];
+            Assert.IsType<DataGridViewComboBoxEditingControl>(grid.EditingControl).SelectedItem = "是";
+            grid.EndEdit();
+            Assert.Equal("是", grid.Rows[1].Cells[3].Value);
+            Assert.Equal(1, data.dataPbookInfor[1].Rxenable);
             main.Close();
         }
 
