@@ -127,7 +127,7 @@ namespace CPS_A6
                 key = Registry.CurrentUser.OpenSubKey(@"SoftWare\Microsoft\Windows NT\CurrentVersion\AppCompatFlags\Layers", true);
                 if (key == null)
                 {
-                    key = Registry.LocalMachine.CreateSubKey(@"SoftWare\Microsoft\Windows NT\CurrentVersion\AppCompatFlags\Layers");
+                    key = Registry.CurrentUser.CreateSubKey(@"SoftWare\Microsoft\Windows NT\CurrentVersion\AppCompatFlags\Layers");
                 }
                 if (key.GetValue(appFullPathName) == null)
                 {
@@ -137,6 +137,7 @@ namespace CPS_A6
                     Application.Restart();
                     Process.GetCurrentProcess().Kill();
                 }
+                key.Close();
             }
             this.InitializeComponent();
             Size scale = new Size(32, 32);
@@ -279,7 +280,7 @@ namespace CPS_A6
             string iniFile;
             string rtnStr = "";
             string strPort = "";
-            StringBuilder temp = new StringBuilder();
+            StringBuilder temp = new StringBuilder(255);
             try
             {
                 #region 读取串口等相关参数
@@ -450,7 +451,7 @@ namespace CPS_A6
                                 temp.Text = "信道";
                                 break;
                             case "NodeDset":
-                                temp.Text = "DMP服务";
+                                temp.Text = "DMR服务";
                                 break;
                             case "NodeScan":
                                 temp.Text = "扫描列表";
@@ -1230,7 +1231,7 @@ namespace CPS_A6
                 }
                 try
                 {
-                    FileStream fs = new FileStream(openFileDialog.FileName, FileMode.Open, FileAccess.ReadWrite);
+                    FileStream fs = new FileStream(openFileDialog.FileName, FileMode.Open, FileAccess.Read);
                     while (fs.Read(buff, 0, buff.Length) > 0)
                     {
                     }
@@ -1466,13 +1467,13 @@ namespace CPS_A6
             }
             iniFile = System.Windows.Forms.Application.StartupPath + @"\Setting.ini";
             WritePrivateProfileString("Config", "lang", lang, iniFile);
-            if (strlang == "English")
+            if (lang == "English")
             {
                 this.mS_Language_cn.Checked = false;
                 this.mS_Language_en.Checked = true;
                 this.mS_Language_kn.Checked = false;
             }
-            else if (strlang == "Chinese")
+            else if (lang == "Chinese")
             {
                 this.mS_Language_cn.Checked = true;
                 this.mS_Language_kn.Checked = false;
@@ -2622,7 +2623,7 @@ namespace CPS_A6
             this.TreeShow.Nodes[0].Nodes[2].Nodes.Clear();
             for (i = 0; i < this.dataApplication.ZoneTotal; i++)
             {
-                if (this.dataApplication.dataZoneInfor[i].ZoneName != "")
+                if (this.dataApplication.dataZoneInfor[i].ZoneName != null)
                 {
                     tempNode = new TreeNode(this.dataApplication.dataZoneInfor[i].ZoneName);
                     tempNode.ImageIndex = 20;
@@ -2663,7 +2664,7 @@ namespace CPS_A6
             node = 0;
             for (i = 0; i < this.dataApplication.EmergTotal; i++)
             {
-                if (this.dataApplication.dataEmergInfor[i].ExgName != "")
+                if (this.dataApplication.dataEmergInfor[i].ExgName != null)
                 {
                     tempNode = new TreeNode(this.dataApplication.dataEmergInfor[i].ExgName);
                     tempNode.ImageIndex = 5;
@@ -2675,7 +2676,7 @@ namespace CPS_A6
             node = 0;
             for (i = 0; i < this.dataApplication.ScanTotal; i++)
             {
-                if (this.dataApplication.dataScanInfor[i].ScanName != "")
+                if (this.dataApplication.dataScanInfor[i].ScanName != null)
                 {
                     tempNode = new TreeNode(this.dataApplication.dataScanInfor[i].ScanName);
                     tempNode.ImageIndex = 0x15;

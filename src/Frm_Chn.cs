@@ -1308,6 +1308,7 @@ namespace CPS_A6
                         {
                             tdata.dataChnInfor[pAddr].TxCtsDcs = str;
                             coBox_QtEnc.Text = tdata.dataChnInfor[pAddr].TxCtsDcs;
+                            dispflg = true;
                             return;
                         }
                     }
@@ -1372,6 +1373,12 @@ namespace CPS_A6
                         {
                             tdata.dataChnInfor[pAddr].RxCtsDcs = str;
                             coBox_QtDec.Text = tdata.dataChnInfor[pAddr].RxCtsDcs;
+                            if (!dispflg)
+                            {
+                                tdata.dataChnInfor[pAddr].TxCtsDcs = str;
+                                coBox_QtEnc.Text = tdata.dataChnInfor[pAddr].TxCtsDcs;
+                            }
+                            dispflg = false;
                             return;
                         }
                     }

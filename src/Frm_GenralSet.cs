@@ -41,7 +41,7 @@ namespace CPS_A6
 
             // This call sets SelectedIndex, which fires Cobox_WorkZone_SelectedIndexChanged and
             // writes the shared DatZoneInfo.Cur_Zone_Idx. When the stored index is out of range,
-            // the value written back is 0.
+            // the value written back is 0; with no zones, nothing is written.
             RefreshWorkZone();
             bingDingTheControls(data.dataGenSetInfor);
         }
@@ -381,12 +381,12 @@ namespace CPS_A6
             }
             Cobox_WorkZone.Items.AddRange(zoneList.ToArray());
             
-            // A stored index beyond the rebuilt list falls back to the first zone.
+            // A stored index beyond the rebuilt list falls back to the first zone, if there is one.
             if (DatZoneInfo.Cur_Zone_Idx < Cobox_WorkZone.Items.Count)
             {
                 Cobox_WorkZone.SelectedIndex = DatZoneInfo.Cur_Zone_Idx;
             }
-            else
+            else if (Cobox_WorkZone.Items.Count > 0)
             {
                 Cobox_WorkZone.SelectedIndex = 0;
             }

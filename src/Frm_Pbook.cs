@@ -268,6 +268,11 @@ namespace CPS_A6
                 tdata.dataPbookInfor[PbAddr].PbType = 0;
                 // 设置联系人的号码取决于类型
                 tdata.dataPbookInfor[PbAddr].PbNum = PbAddr + 1;
+                // A number that another group contact already has is passed over.
+                while (CheckPbNumExit(PbAddr, tdata.dataPbookInfor[PbAddr].PbNum))
+                {
+                    tdata.dataPbookInfor[PbAddr].PbNum++;
+                }
                 // 联系人中响铃设定成否
                 tdata.dataPbookInfor[PbAddr].Rxenable = 0;
                 PhoneView.Rows.Add();
@@ -275,7 +280,7 @@ namespace CPS_A6
                 // just added. The increment must come after these lines.
                 PhoneView.Rows[tdata.PbTotal].Cells[0].Value = tbname;
                 PhoneView.Rows[tdata.PbTotal].Cells[1].Value = Col_PbType.Items[0];
-                PhoneView.Rows[tdata.PbTotal].Cells[2].Value = PbAddr + 1;
+                PhoneView.Rows[tdata.PbTotal].Cells[2].Value = tdata.dataPbookInfor[PbAddr].PbNum;
                 PhoneView.Rows[tdata.PbTotal].Cells[3].Value = Col_PbTone.Items[0];
                 // 联系人总数++
                 tdata.PbTotal++;
@@ -328,6 +333,7 @@ namespace CPS_A6
                         else
                         {
                             tdata.dataPbookInfor[index].PbName = PhoneView.CurrentRow.Cells[0].Value.ToString();
+                            tdata.dataPbookInfor[index].Namelen = (byte)System.Text.Encoding.GetEncoding("GBK").GetByteCount(tdata.dataPbookInfor[index].PbName);
                         }
                         break;
                     case 1:

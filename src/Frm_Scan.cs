@@ -333,6 +333,7 @@ namespace CPS_A6
             tdata.dataScanInfor[posIdx - 1].CntChan++;
 
             /* 解除关联的控件内容 */
+            initFlg = false;    // rebinding writes nothing; the lists keep their positions
             coBox_Pri1Ch.DataSource = null;
             coBox_Pri2Ch.DataSource = null;
             /* 关联的控件内容 */
@@ -340,6 +341,7 @@ namespace CPS_A6
             Pri2List.Add(str);
             coBox_Pri1Ch.DataSource = Pri1List;
             coBox_Pri2Ch.DataSource = Pri2List;
+            initFlg = true;
             
             listBox2.Items.Add(str);
             listBox1.Items.Remove(str);

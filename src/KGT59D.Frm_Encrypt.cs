@@ -167,7 +167,7 @@ namespace CPS_A6
         private void ChDataView_KeyPress(KeyPressEventArgs e, DataGridViewTextBoxEditingControl dgvTxt)
         {
             // Only digits, backspace and A to F pass. MaxInputLength caps the key at 8 characters.
-            if ((char.IsNumber(e.KeyChar) || (e.KeyChar == '\b')) || ((e.KeyChar >= 'A') && (e.KeyChar <= 'F')))
+            if (((e.KeyChar >= '0') && (e.KeyChar <= '9')) || (e.KeyChar == '\b') || ((e.KeyChar >= 'A') && (e.KeyChar <= 'F')))
             {
                 e.Handled = false;
             }

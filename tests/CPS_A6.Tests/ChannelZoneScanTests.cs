@@ -193,6 +193,11 @@ namespace CPS_A6.Tests
                 }).ToArray();
                 Assert.Equal(new[] { "100.0/100.0/100.0", "D023N/D023N/D023N", "D627I/D627I/D627I", "OFF/OFF/OFF", "OFF/OFF/OFF", "254.1/254.1/254.1" }, got);
 
+                // A DCS code outside the list, typed for TX, stays when the decode box is left next.
+                Type(chn, "coBox_QtEnc", "d011n", "coBox_QtEnc_Leave");
+                Ui.Call(chn, "coBox_QtDec_Leave", Combo(chn, "coBox_QtDec"), EventArgs.Empty);
+                Assert.Equal("254.1/D011N", ch.RxCtsDcs + "/" + ch.TxCtsDcs);
+
                 Type(chn, "coBox_QtEnc", "131.8", "coBox_QtEnc_Leave");
                 Assert.Equal("254.1/131.8", ch.RxCtsDcs + "/" + ch.TxCtsDcs);
                 Type(chn, "coBox_QtEnc", "50", "coBox_QtEnc_Leave");

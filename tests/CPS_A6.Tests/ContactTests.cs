@@ -211,7 +211,7 @@ namespace CPS_A6.Tests
             Edit(pb, 2, 0, "");
             Edit(pb, 0, 0, "总部");
             Assert.Equal(new[] { "总部", "Contact2", "Contact3" }, Names(pb));
-            Assert.Equal("总部", data.dataPbookInfor[0].PbName);
+            Assert.Equal("总部/4", data.dataPbookInfor[0].PbName + "/" + data.dataPbookInfor[0].Namelen);
 
             Edit(pb, 2, 2, "99999999");
             Assert.Equal(16776416, data.dataPbookInfor[2].PbNum);

@@ -29,6 +29,7 @@ namespace CPS_A6.Tests
                 data.dataZoneInfor[i] = new DatZoneInfo();
                 data.dataRxGrpInfor[i] = new DatRxGrpInfo();
             }
+            data.dataZoneInfor[0].ZoneName = "";   // a zone may have no name
             data.ZoneTotal = 2; data.ChnTotal = 3; data.PbTotal = 2; data.RxGrpTotal = 2;
             data.EmergTotal = 1; data.ScanTotal = 1; data.MsgTotal = 2;
             for (int i = 0; i < 3; i++)
@@ -52,7 +53,7 @@ namespace CPS_A6.Tests
             Ui.Answering(f => Answer(f, path, new List<string>()), () => Ui.Click(main, "mS_File_Open"));
 
             Assert.Equal(saved, Dump(Ui.Get<DataApp>(main, "dataApplication")));
-            Assert.Equal(data.dataZoneInfor[1].ZoneName, Ui.Node(main, 2, 1).Text);
+            Assert.Equal("|" + data.dataZoneInfor[1].ZoneName, Ui.Texts(Ui.Node(main, 2)));
             Assert.Equal(string.Join("|", data.dataChnInfor.Take(3).Reverse().Select(c => c.ChnName)), Ui.Texts(Ui.Node(main, 3)));
             Assert.Equal(4, ProKeyEnum.Long1Pkey.Count);
             Assert.Equal("410Mhz-470Mhz", Ui.Get<Label>(main, "label_FreqRange").Text);

@@ -71,7 +71,7 @@ namespace CPS_A6.Tests
 
         [Theory]
         [InlineData("English", "English", "&File|Channels|New|Add")]
-        [InlineData("French", "Chinese", "文件(&F)|信道|新建|添加")]
+        [InlineData("Francais de Belgique, du Canada et de Suisse", "Chinese", "文件(&F)|信道|新建|添加")]
         public void NextStartUsesTheSavedLanguageAndFallsBackToChinese(string saved, string used, string texts)
         {
             FormMain main = Start(saved);

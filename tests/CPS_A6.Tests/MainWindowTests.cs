@@ -24,7 +24,7 @@ namespace CPS_A6.Tests
             return string.Join(",", nodes.Cast<TreeNode>().Select(n => n.Text + (n.Nodes.Count > 0 ? "(" + Shape(n.Nodes) + ")" : "")));
         }
 
-        private const string StartTree = "CPS(基本信息,基本配置(设置,按键定义),区域(Zone1),信道(CH 1),DMP服务(基本设置,联系人,接收组列表(GroupList1),紧急警报系统(System1),预制短信,加密),扫描列表(Scan list1))";
+        private const string StartTree = "CPS(基本信息,基本配置(设置,按键定义),区域(Zone1),信道(CH 1),DMR服务(基本设置,联系人,接收组列表(GroupList1),紧急警报系统(System1),预制短信,加密),扫描列表(Scan list1))";
 
         [Fact]
         public void StartShowsTreeDeviceScreenAndStatusAndWritesSettings()
@@ -117,7 +117,7 @@ namespace CPS_A6.Tests
                     Ui.ClickMenu(main, Ui.Node(main, list));
                     Ui.ClickMenu(main, Ui.Node(main, list));
                 }
-                Assert.Equal("CPS(基本信息,基本配置(设置,按键定义),区域(Zone1,Zone2,Zone3),信道(CH 1,CH 2,CH 3),DMP服务(基本设置,联系人,接收组列表(GroupList1,GroupList2,GroupList3),紧急警报系统(System1,System2,System3),预制短信,加密),扫描列表(Scan list1,Scan list2,Scan list3))",
+                Assert.Equal("CPS(基本信息,基本配置(设置,按键定义),区域(Zone1,Zone2,Zone3),信道(CH 1,CH 2,CH 3),DMR服务(基本设置,联系人,接收组列表(GroupList1,GroupList2,GroupList3),紧急警报系统(System1,System2,System3),预制短信,加密),扫描列表(Scan list1,Scan list2,Scan list3))",
                     Shape(Ui.Get<TreeView>(main, "TreeShow").Nodes));
 
                 // Deleting the third or fourth entry of a list touches no other list.

@@ -126,6 +126,12 @@ namespace CPS_A6.Tests
             Assert.Equal(new object[] { Ui.Node(main, 2, 0).Text }, zones.Items.Cast<object>());
             Assert.Equal(0, DatZoneInfo.Cur_Zone_Idx);
             FormMain.frmGSet.Close();
+
+            // A file or radio may hold no zones: the screen still opens, its list empty.
+            Ui.Get<DataApp>(main, "dataApplication").ZoneTotal = 0;
+            Ui.Click(main, "mS_Edit_bSet");
+            Assert.Empty(Ui.Get<ComboBox>(FormMain.frmGSet, "Cobox_WorkZone").Items);
+            FormMain.frmGSet.Close();
             main.Close();
         }
     }
