@@ -123,8 +123,7 @@ namespace CPS_A6
             string appFullPathName = Environment.CurrentDirectory + @"\Radio CPS.exe";
             if (((id == PlatformID.Win32NT) && (minor == 1)) && ((major == 5) || (major == 6)))
             {
-                RegistryKey key = null;
-                key = Registry.CurrentUser.OpenSubKey(@"SoftWare\Microsoft\Windows NT\CurrentVersion\AppCompatFlags\Layers", true);
+                RegistryKey key = Registry.CurrentUser.OpenSubKey(@"SoftWare\Microsoft\Windows NT\CurrentVersion\AppCompatFlags\Layers", true);
                 if (key == null)
                 {
                     key = Registry.CurrentUser.CreateSubKey(@"SoftWare\Microsoft\Windows NT\CurrentVersion\AppCompatFlags\Layers");
@@ -140,8 +139,7 @@ namespace CPS_A6
                 key.Close();
             }
             this.InitializeComponent();
-            Size scale = new Size(32, 32);
-            toolStrip1.ImageScalingSize = scale;
+            toolStrip1.ImageScalingSize = new Size(32, 32);
         }
 
         private void FormMain_Load(object sender, EventArgs e)
@@ -198,7 +196,7 @@ namespace CPS_A6
             this.CreateProKeyTbl();
             this.CreateZoneTbl();
             this.CreateChnTbl();
-            this.CreatePboobTbl();
+            this.CreatePbookTbl();
             this.CreateExigTbl();
             this.CreateRecGrpTbl();
             this.CreateScanTbl();
@@ -207,33 +205,33 @@ namespace CPS_A6
             this.label_FreqRange.Text = FreqRang;
         }
 
-        private void AddNode(string name, string node, int lv, int of1, int of2, int picIdx)
+        private void AddNode(string text, string key, int level, int of1, int of2, int picIdx)
         {
-            TreeNode treeNode = new TreeNode(name);
-            if (lv == 0)
+            TreeNode treeNode = new TreeNode(text);
+            if (level == 0)
             {
                 this.TreeShow.Nodes.Add(treeNode);
                 this.TreeShow.Nodes[of1].ImageIndex = picIdx;
                 this.TreeShow.Nodes[of1].SelectedImageIndex = picIdx;
-                this.TreeShow.Nodes[of1].Name = node;
+                this.TreeShow.Nodes[of1].Name = key;
             }
             else
             {
-                if (lv == 1)
+                if (level == 1)
                 {
                     this.TreeShow.Nodes[of1].Nodes.Add(treeNode);
                     this.TreeShow.Nodes[of1].Nodes[this.TreeShow.Nodes[of1].Nodes.Count - 1].ImageIndex = picIdx;
                     this.TreeShow.Nodes[of1].Nodes[this.TreeShow.Nodes[of1].Nodes.Count - 1].SelectedImageIndex = picIdx;
-                    this.TreeShow.Nodes[of1].Nodes[this.TreeShow.Nodes[of1].Nodes.Count - 1].Name = node;
+                    this.TreeShow.Nodes[of1].Nodes[this.TreeShow.Nodes[of1].Nodes.Count - 1].Name = key;
                 }
                 else
                 {
-                    if (lv == 2)
+                    if (level == 2)
                     {
                         this.TreeShow.Nodes[0].Nodes[of1].Nodes.Add(treeNode);
                         this.TreeShow.Nodes[0].Nodes[of1].Nodes[of2].ImageIndex = picIdx;
                         this.TreeShow.Nodes[0].Nodes[of1].Nodes[of2].SelectedImageIndex = picIdx;
-                        this.TreeShow.Nodes[0].Nodes[of1].Nodes[of2].Name = node;
+                        this.TreeShow.Nodes[0].Nodes[of1].Nodes[of2].Name = key;
                     }
                 }
             }
@@ -365,8 +363,8 @@ namespace CPS_A6
             {
                 if (this.mS_File.DropDownItems[i] is ToolStripMenuItem)
                 {
-                    ToolStripMenuItem mo = this.mS_File.DropDownItems[i] as ToolStripMenuItem;
-                    resources.ApplyResources(mo, mo.Name);
+                    ToolStripMenuItem menuItem = this.mS_File.DropDownItems[i] as ToolStripMenuItem;
+                    resources.ApplyResources(menuItem, menuItem.Name);
                 }
             }
             foreach (ToolStripMenuItem item in this.mS_Language.DropDownItems)
@@ -431,37 +429,37 @@ namespace CPS_A6
                             item.Text = "CPS";
                             break;
                     }
-                    foreach (TreeNode temp in item.Nodes)
+                    foreach (TreeNode child in item.Nodes)
                     {
-                        switch (temp.Name)
+                        switch (child.Name)
                         {
                             case "NodeInfo":
-                                temp.Text = "基本信息";
+                                child.Text = "基本信息";
                                 break;
 
                             case "NodeBset":
-                                temp.Text = "基本配置";
+                                child.Text = "基本配置";
                                 break;
 
                             case "NodeZone":
-                                temp.Text = "区域";
+                                child.Text = "区域";
                                 break;
 
                             case "NodeChn":
-                                temp.Text = "信道";
+                                child.Text = "信道";
                                 break;
                             case "NodeDset":
-                                temp.Text = "DMR服务";
+                                child.Text = "DMR服务";
                                 break;
                             case "NodeScan":
-                                temp.Text = "扫描列表";
+                                child.Text = "扫描列表";
                                 break;
                             case "NodeRoam":
-                                temp.Text = "漫游列表";
+                                child.Text = "漫游列表";
                                 break;
 
                         }
-                        foreach (TreeNode node in temp.Nodes)
+                        foreach (TreeNode node in child.Nodes)
                         {
                             switch (node.Name)
                             {
@@ -511,37 +509,37 @@ namespace CPS_A6
                             item.Text = "CPS";
                             break;
                     }
-                    foreach (TreeNode temp in item.Nodes)
+                    foreach (TreeNode child in item.Nodes)
                     {
-                        switch (temp.Name)
+                        switch (child.Name)
                         {
                             case "NodeInfo":
-                                temp.Text = "Device Information";
+                                child.Text = "Device Information";
                                 break;
 
                             case "NodeBset":
-                                temp.Text = "Settings";
+                                child.Text = "Settings";
                                 break;
 
                             case "NodeZone":
-                                temp.Text = "Zone";
+                                child.Text = "Zone";
                                 break;
 
                             case "NodeChn":
-                                temp.Text = "Channels";
+                                child.Text = "Channels";
                                 break;
                             case "NodeDset":
-                                temp.Text = "DMR Serve";
+                                child.Text = "DMR Serve";
                                 break;
                             case "NodeScan":
-                                temp.Text = "Scan List";
+                                child.Text = "Scan List";
                                 break;
                             case "NodeRoam":
-                                temp.Text = "Roaming";
+                                child.Text = "Roaming";
                                 break;
 
                         }
-                        foreach (TreeNode node in temp.Nodes)
+                        foreach (TreeNode node in child.Nodes)
                         {
                             switch (node.Name)
                             {
@@ -591,37 +589,37 @@ namespace CPS_A6
                             item.Text = "CPS";
                             break;
                     }
-                    foreach (TreeNode temp in item.Nodes)
+                    foreach (TreeNode child in item.Nodes)
                     {
-                        switch (temp.Name)
+                        switch (child.Name)
                         {
                             case "NodeInfo":
-                                temp.Text = "프로파일";
+                                child.Text = "프로파일";
                                 break;
 
                             case "NodeBset":
-                                temp.Text = "기본 구성";
+                                child.Text = "기본 구성";
                                 break;
 
                             case "NodeZone":
-                                temp.Text = "영역";
+                                child.Text = "영역";
                                 break;
 
                             case "NodeChn":
-                                temp.Text = "채널";
+                                child.Text = "채널";
                                 break;
                             case "NodeDset":
-                                temp.Text = "DMP 서비스";
+                                child.Text = "DMP 서비스";
                                 break;
                             case "NodeScan":
-                                temp.Text = "검색 목록";
+                                child.Text = "검색 목록";
                                 break;
                             case "NodeRoam":
-                                temp.Text = "보행시선 목록";
+                                child.Text = "보행시선 목록";
                                 break;
 
                         }
-                        foreach (TreeNode node in temp.Nodes)
+                        foreach (TreeNode node in child.Nodes)
                         {
                             switch (node.Name)
                             {
@@ -1199,7 +1197,7 @@ namespace CPS_A6
                 this.CreateProKeyTbl();
                 this.CreateZoneTbl();
                 this.CreateChnTbl();
-                this.CreatePboobTbl();
+                this.CreatePbookTbl();
                 this.CreateExigTbl();
                 this.CreateRecGrpTbl();
                 this.CreateScanTbl();
@@ -1763,14 +1761,14 @@ namespace CPS_A6
 
         private void ctMenuList_Click(object sender, EventArgs e)
         {
-            int temp1;
-            int temp = 0;
+            int level;
+            int selIndex = 0;
             if (!this.ctMenuList.Enabled) return;   // Mono raises Click on a menu that Opening disabled
             if (this.TreeShow.SelectedNode != null)
             {
 
-                temp1 = this.TreeShow.SelectedNode.Level;
-                if (temp1 == 1)
+                level = this.TreeShow.SelectedNode.Level;
+                if (level == 1)
                 {
                     switch (this.TreeShow.SelectedNode.Index)
                     {
@@ -1794,7 +1792,7 @@ namespace CPS_A6
                             break;
                     }
                 }
-                else if (temp1 == 2)
+                else if (level == 2)
                 {
                     // Add is for the group-list and emergency nodes of DMR service only, not for the
                     // zones, channels and scan lists at the same indexes, which are deleted below.
@@ -1821,9 +1819,9 @@ namespace CPS_A6
                             this.TreeShow.SelectedNode.Remove();
                             if (this.JubgeNodeSelect(NODETYPE.T_ZONE))
                             {
-                                temp = this.TreeShow.SelectedNode.Index;
+                                selIndex = this.TreeShow.SelectedNode.Index;
                             }
-                            frmZone.ZoneDataDisp(temp);
+                            frmZone.ZoneDataDisp(selIndex);
                             break;
 
                         case 3:
@@ -1831,9 +1829,9 @@ namespace CPS_A6
                             this.TreeShow.SelectedNode.Remove();
                             if (this.JubgeNodeSelect(NODETYPE.T_CHN))
                             {
-                                temp = this.TreeShow.SelectedNode.Index;
+                                selIndex = this.TreeShow.SelectedNode.Index;
                             }
-                            frmChn.ChnDataDisp(temp);
+                            frmChn.ChnDataDisp(selIndex);
                             break;
 
                         case 5:
@@ -1841,13 +1839,13 @@ namespace CPS_A6
                             this.TreeShow.SelectedNode.Remove();
                             if (this.JubgeNodeSelect(NODETYPE.T_SCAN))
                             {
-                                temp = this.TreeShow.SelectedNode.Index;
+                                selIndex = this.TreeShow.SelectedNode.Index;
                             }
-                            frmScan.ScanDataDisp(temp);
+                            frmScan.ScanDataDisp(selIndex);
                             break;
                     }
                 }
-                else if (temp1 == 3)
+                else if (level == 3)
                 {
                     switch (this.TreeShow.SelectedNode.Parent.Index)
                     {
@@ -1856,9 +1854,9 @@ namespace CPS_A6
                             this.TreeShow.SelectedNode.Remove();
                             if (this.JubgeNodeSelect(NODETYPE.T_RXLIST))
                             {
-                                temp = this.TreeShow.SelectedNode.Index;
+                                selIndex = this.TreeShow.SelectedNode.Index;
                             }
-                            frmRxGrp.RecGrpDataDisp(temp);
+                            frmRxGrp.RecGrpDataDisp(selIndex);
                             break;
 
                         case 3:
@@ -1866,9 +1864,9 @@ namespace CPS_A6
                             this.TreeShow.SelectedNode.Remove();
                             if (this.JubgeNodeSelect(NODETYPE.T_EMERG))
                             {
-                                temp = this.TreeShow.SelectedNode.Index;
+                                selIndex = this.TreeShow.SelectedNode.Index;
                             }
-                            this.frmEmerg.ExigDataDisp(temp);
+                            this.frmEmerg.ExigDataDisp(selIndex);
                             break;
                     }
                 }
@@ -1877,37 +1875,35 @@ namespace CPS_A6
 
         private void CreateInitDevice()
         {
-            int pos;
+            int pos = 0;
             byte[] Buffer = new byte[176];
-            DEVICE_INFO devinfo2 = new DEVICE_INFO();
             Frm_Devinfo dlgDev = new Frm_Devinfo();
             ASCIIEncoding encoding = new ASCIIEncoding();
-            pos = 0;
-            byte[] dest = encoding.GetBytes("");
-            Array.Copy(dest, 0, Buffer, pos, dest.Length);
+            byte[] serialNum = encoding.GetBytes("");
+            Array.Copy(serialNum, 0, Buffer, pos, serialNum.Length);
             pos += 0x18;
-            byte[] buffer3 = Encoding.GetEncoding("GBK").GetBytes("");
-            Array.Copy(buffer3, 0, Buffer, pos, buffer3.Length);
+            byte[] devName = Encoding.GetEncoding("GBK").GetBytes("");
+            Array.Copy(devName, 0, Buffer, pos, devName.Length);
             pos += 0x18;
-            byte[] buffer4 = Encoding.GetEncoding("GBK").GetBytes("");
-            Array.Copy(buffer4, 0, Buffer, pos, buffer4.Length);
+            byte[] devCode = Encoding.GetEncoding("GBK").GetBytes("");
+            Array.Copy(devCode, 0, Buffer, pos, devCode.Length);
             pos += 0x18;
-            byte[] buffer5 = Encoding.GetEncoding("GBK").GetBytes("");
-            Array.Copy(buffer5, 0, Buffer, pos, buffer5.Length);
+            byte[] devType = Encoding.GetEncoding("GBK").GetBytes("");
+            Array.Copy(devType, 0, Buffer, pos, devType.Length);
             pos += 0x18;
-            byte[] buffer6 = encoding.GetBytes("400Mhz-480Mhz");
-            Array.Copy(buffer6, 0, Buffer, pos, buffer6.Length);
+            byte[] freqRange = encoding.GetBytes("400Mhz-480Mhz");
+            Array.Copy(freqRange, 0, Buffer, pos, freqRange.Length);
             pos += 0x18;
-            byte[] buffer7 = Encoding.GetEncoding("GBK").GetBytes("");
-            Array.Copy(buffer7, 0, Buffer, pos, buffer7.Length);
-            devinfo2 = (DEVICE_INFO)DataApp.BytesToStuct(Buffer, typeof(DEVICE_INFO));
-            dlgDev.copyStruct(devinfo2);
+            byte[] softVer = Encoding.GetEncoding("GBK").GetBytes("");
+            Array.Copy(softVer, 0, Buffer, pos, softVer.Length);
+            DEVICE_INFO devInfo = (DEVICE_INFO)DataApp.BytesToStuct(Buffer, typeof(DEVICE_INFO));
+            dlgDev.copyStruct(devInfo);
         }
 
         private void CreateProKeyItems()
         {
             int i;
-            int temp = 0;
+            int funcCode = 0;
             ProKeyEnum.Long1Pkey.Clear();
             ProKeyEnum.Short1Pkey.Clear();
             ProKeyEnum.Long2Pkey.Clear();
@@ -1934,35 +1930,35 @@ namespace CPS_A6
                 i = 0;
                 while (i < SupportKeyFunc.ValidNum)
                 {
-                    temp = (int)SupportKeyFunc.Func[i * 2];
+                    funcCode = SupportKeyFunc.Func[i * 2];
                     if (SupportKeyFunc.Func[(i * 2) + 1] == 0)
                     {
-                        ProKeyEnum.Short1Pkey.Add(ProKeyEnum.KeyFunc_CN[temp]);
-                        ProKeyEnum.Short2Pkey.Add(ProKeyEnum.KeyFunc_CN[temp]);
-                        ProKeyEnum.Short3Pkey.Add(ProKeyEnum.KeyFunc_CN[temp]);
-                        ProKeyEnum.Short4Pkey.Add(ProKeyEnum.KeyFunc_CN[temp]);
-                        ProKeyEnum.Short5Pkey.Add(ProKeyEnum.KeyFunc_CN[temp]);
-                        ProKeyEnum.Long1Pkey.Add(ProKeyEnum.KeyFunc_CN[temp]);
-                        ProKeyEnum.Long2Pkey.Add(ProKeyEnum.KeyFunc_CN[temp]);
-                        ProKeyEnum.Long3Pkey.Add(ProKeyEnum.KeyFunc_CN[temp]);
-                        ProKeyEnum.Long4Pkey.Add(ProKeyEnum.KeyFunc_CN[temp]);
-                        ProKeyEnum.Long5Pkey.Add(ProKeyEnum.KeyFunc_CN[temp]);
+                        ProKeyEnum.Short1Pkey.Add(ProKeyEnum.KeyFunc_CN[funcCode]);
+                        ProKeyEnum.Short2Pkey.Add(ProKeyEnum.KeyFunc_CN[funcCode]);
+                        ProKeyEnum.Short3Pkey.Add(ProKeyEnum.KeyFunc_CN[funcCode]);
+                        ProKeyEnum.Short4Pkey.Add(ProKeyEnum.KeyFunc_CN[funcCode]);
+                        ProKeyEnum.Short5Pkey.Add(ProKeyEnum.KeyFunc_CN[funcCode]);
+                        ProKeyEnum.Long1Pkey.Add(ProKeyEnum.KeyFunc_CN[funcCode]);
+                        ProKeyEnum.Long2Pkey.Add(ProKeyEnum.KeyFunc_CN[funcCode]);
+                        ProKeyEnum.Long3Pkey.Add(ProKeyEnum.KeyFunc_CN[funcCode]);
+                        ProKeyEnum.Long4Pkey.Add(ProKeyEnum.KeyFunc_CN[funcCode]);
+                        ProKeyEnum.Long5Pkey.Add(ProKeyEnum.KeyFunc_CN[funcCode]);
                     }
                     else if (SupportKeyFunc.Func[(i * 2) + 1] == 1)
                     {
-                        ProKeyEnum.Short1Pkey.Add(ProKeyEnum.KeyFunc_CN[temp]);
-                        ProKeyEnum.Short2Pkey.Add(ProKeyEnum.KeyFunc_CN[temp]);
-                        ProKeyEnum.Short3Pkey.Add(ProKeyEnum.KeyFunc_CN[temp]);
-                        ProKeyEnum.Short4Pkey.Add(ProKeyEnum.KeyFunc_CN[temp]);
-                        ProKeyEnum.Short5Pkey.Add(ProKeyEnum.KeyFunc_CN[temp]);
+                        ProKeyEnum.Short1Pkey.Add(ProKeyEnum.KeyFunc_CN[funcCode]);
+                        ProKeyEnum.Short2Pkey.Add(ProKeyEnum.KeyFunc_CN[funcCode]);
+                        ProKeyEnum.Short3Pkey.Add(ProKeyEnum.KeyFunc_CN[funcCode]);
+                        ProKeyEnum.Short4Pkey.Add(ProKeyEnum.KeyFunc_CN[funcCode]);
+                        ProKeyEnum.Short5Pkey.Add(ProKeyEnum.KeyFunc_CN[funcCode]);
                     }
                     else if (SupportKeyFunc.Func[(i * 2) + 1] == 2)
                     {
-                        ProKeyEnum.Long1Pkey.Add(ProKeyEnum.KeyFunc_CN[temp]);
-                        ProKeyEnum.Long2Pkey.Add(ProKeyEnum.KeyFunc_CN[temp]);
-                        ProKeyEnum.Long3Pkey.Add(ProKeyEnum.KeyFunc_CN[temp]);
-                        ProKeyEnum.Long4Pkey.Add(ProKeyEnum.KeyFunc_CN[temp]);
-                        ProKeyEnum.Long5Pkey.Add(ProKeyEnum.KeyFunc_CN[temp]);
+                        ProKeyEnum.Long1Pkey.Add(ProKeyEnum.KeyFunc_CN[funcCode]);
+                        ProKeyEnum.Long2Pkey.Add(ProKeyEnum.KeyFunc_CN[funcCode]);
+                        ProKeyEnum.Long3Pkey.Add(ProKeyEnum.KeyFunc_CN[funcCode]);
+                        ProKeyEnum.Long4Pkey.Add(ProKeyEnum.KeyFunc_CN[funcCode]);
+                        ProKeyEnum.Long5Pkey.Add(ProKeyEnum.KeyFunc_CN[funcCode]);
                     }
                     i++;
                 }
@@ -1983,35 +1979,35 @@ namespace CPS_A6
                 i = 0;
                 while (i < SupportKeyFunc.ValidNum)
                 {
-                    temp = (int)SupportKeyFunc.Func[i * 2];
+                    funcCode = SupportKeyFunc.Func[i * 2];
                     if (SupportKeyFunc.Func[(i * 2) + 1] == 0)
                     {
-                        ProKeyEnum.Short1Pkey.Add(ProKeyEnum.KeyFunc_EN[temp]);
-                        ProKeyEnum.Short2Pkey.Add(ProKeyEnum.KeyFunc_EN[temp]);
-                        ProKeyEnum.Short3Pkey.Add(ProKeyEnum.KeyFunc_EN[temp]);
-                        ProKeyEnum.Short4Pkey.Add(ProKeyEnum.KeyFunc_EN[temp]);
-                        ProKeyEnum.Short5Pkey.Add(ProKeyEnum.KeyFunc_EN[temp]);
-                        ProKeyEnum.Long1Pkey.Add(ProKeyEnum.KeyFunc_EN[temp]);
-                        ProKeyEnum.Long2Pkey.Add(ProKeyEnum.KeyFunc_EN[temp]);
-                        ProKeyEnum.Long3Pkey.Add(ProKeyEnum.KeyFunc_EN[temp]);
-                        ProKeyEnum.Long4Pkey.Add(ProKeyEnum.KeyFunc_EN[temp]);
-                        ProKeyEnum.Long5Pkey.Add(ProKeyEnum.KeyFunc_EN[temp]);
+                        ProKeyEnum.Short1Pkey.Add(ProKeyEnum.KeyFunc_EN[funcCode]);
+                        ProKeyEnum.Short2Pkey.Add(ProKeyEnum.KeyFunc_EN[funcCode]);
+                        ProKeyEnum.Short3Pkey.Add(ProKeyEnum.KeyFunc_EN[funcCode]);
+                        ProKeyEnum.Short4Pkey.Add(ProKeyEnum.KeyFunc_EN[funcCode]);
+                        ProKeyEnum.Short5Pkey.Add(ProKeyEnum.KeyFunc_EN[funcCode]);
+                        ProKeyEnum.Long1Pkey.Add(ProKeyEnum.KeyFunc_EN[funcCode]);
+                        ProKeyEnum.Long2Pkey.Add(ProKeyEnum.KeyFunc_EN[funcCode]);
+                        ProKeyEnum.Long3Pkey.Add(ProKeyEnum.KeyFunc_EN[funcCode]);
+                        ProKeyEnum.Long4Pkey.Add(ProKeyEnum.KeyFunc_EN[funcCode]);
+                        ProKeyEnum.Long5Pkey.Add(ProKeyEnum.KeyFunc_EN[funcCode]);
                     }
                     else if (SupportKeyFunc.Func[(i * 2) + 1] == 1)
                     {
-                        ProKeyEnum.Short1Pkey.Add(ProKeyEnum.KeyFunc_EN[temp]);
-                        ProKeyEnum.Short2Pkey.Add(ProKeyEnum.KeyFunc_EN[temp]);
-                        ProKeyEnum.Short3Pkey.Add(ProKeyEnum.KeyFunc_EN[temp]);
-                        ProKeyEnum.Short4Pkey.Add(ProKeyEnum.KeyFunc_EN[temp]);
-                        ProKeyEnum.Short5Pkey.Add(ProKeyEnum.KeyFunc_EN[temp]);
+                        ProKeyEnum.Short1Pkey.Add(ProKeyEnum.KeyFunc_EN[funcCode]);
+                        ProKeyEnum.Short2Pkey.Add(ProKeyEnum.KeyFunc_EN[funcCode]);
+                        ProKeyEnum.Short3Pkey.Add(ProKeyEnum.KeyFunc_EN[funcCode]);
+                        ProKeyEnum.Short4Pkey.Add(ProKeyEnum.KeyFunc_EN[funcCode]);
+                        ProKeyEnum.Short5Pkey.Add(ProKeyEnum.KeyFunc_EN[funcCode]);
                     }
                     else if (SupportKeyFunc.Func[(i * 2) + 1] == 2)
                     {
-                        ProKeyEnum.Long1Pkey.Add(ProKeyEnum.KeyFunc_EN[temp]);
-                        ProKeyEnum.Long2Pkey.Add(ProKeyEnum.KeyFunc_EN[temp]);
-                        ProKeyEnum.Long3Pkey.Add(ProKeyEnum.KeyFunc_EN[temp]);
-                        ProKeyEnum.Long4Pkey.Add(ProKeyEnum.KeyFunc_EN[temp]);
-                        ProKeyEnum.Long5Pkey.Add(ProKeyEnum.KeyFunc_EN[temp]);
+                        ProKeyEnum.Long1Pkey.Add(ProKeyEnum.KeyFunc_EN[funcCode]);
+                        ProKeyEnum.Long2Pkey.Add(ProKeyEnum.KeyFunc_EN[funcCode]);
+                        ProKeyEnum.Long3Pkey.Add(ProKeyEnum.KeyFunc_EN[funcCode]);
+                        ProKeyEnum.Long4Pkey.Add(ProKeyEnum.KeyFunc_EN[funcCode]);
+                        ProKeyEnum.Long5Pkey.Add(ProKeyEnum.KeyFunc_EN[funcCode]);
                     }
                     i++;
                 }
@@ -2031,35 +2027,35 @@ namespace CPS_A6
                 i = 0;
                 while (i < SupportKeyFunc.ValidNum)
                 {
-                    temp = (int)SupportKeyFunc.Func[i * 2];
+                    funcCode = SupportKeyFunc.Func[i * 2];
                     if (SupportKeyFunc.Func[(i * 2) + 1] == 0)
                     {
-                        ProKeyEnum.Short1Pkey.Add(ProKeyEnum.KeyFunc_KN[temp]);
-                        ProKeyEnum.Short2Pkey.Add(ProKeyEnum.KeyFunc_KN[temp]);
-                        ProKeyEnum.Short3Pkey.Add(ProKeyEnum.KeyFunc_KN[temp]);
-                        ProKeyEnum.Short4Pkey.Add(ProKeyEnum.KeyFunc_KN[temp]);
-                        ProKeyEnum.Short5Pkey.Add(ProKeyEnum.KeyFunc_KN[temp]);
-                        ProKeyEnum.Long1Pkey.Add(ProKeyEnum.KeyFunc_KN[temp]);
-                        ProKeyEnum.Long2Pkey.Add(ProKeyEnum.KeyFunc_KN[temp]);
-                        ProKeyEnum.Long3Pkey.Add(ProKeyEnum.KeyFunc_KN[temp]);
-                        ProKeyEnum.Long4Pkey.Add(ProKeyEnum.KeyFunc_KN[temp]);
-                        ProKeyEnum.Long5Pkey.Add(ProKeyEnum.KeyFunc_KN[temp]);
+                        ProKeyEnum.Short1Pkey.Add(ProKeyEnum.KeyFunc_KN[funcCode]);
+                        ProKeyEnum.Short2Pkey.Add(ProKeyEnum.KeyFunc_KN[funcCode]);
+                        ProKeyEnum.Short3Pkey.Add(ProKeyEnum.KeyFunc_KN[funcCode]);
+                        ProKeyEnum.Short4Pkey.Add(ProKeyEnum.KeyFunc_KN[funcCode]);
+                        ProKeyEnum.Short5Pkey.Add(ProKeyEnum.KeyFunc_KN[funcCode]);
+                        ProKeyEnum.Long1Pkey.Add(ProKeyEnum.KeyFunc_KN[funcCode]);
+                        ProKeyEnum.Long2Pkey.Add(ProKeyEnum.KeyFunc_KN[funcCode]);
+                        ProKeyEnum.Long3Pkey.Add(ProKeyEnum.KeyFunc_KN[funcCode]);
+                        ProKeyEnum.Long4Pkey.Add(ProKeyEnum.KeyFunc_KN[funcCode]);
+                        ProKeyEnum.Long5Pkey.Add(ProKeyEnum.KeyFunc_KN[funcCode]);
                     }
                     else if (SupportKeyFunc.Func[(i * 2) + 1] == 1)
                     {
-                        ProKeyEnum.Short1Pkey.Add(ProKeyEnum.KeyFunc_KN[temp]);
-                        ProKeyEnum.Short2Pkey.Add(ProKeyEnum.KeyFunc_KN[temp]);
-                        ProKeyEnum.Short3Pkey.Add(ProKeyEnum.KeyFunc_KN[temp]);
-                        ProKeyEnum.Short4Pkey.Add(ProKeyEnum.KeyFunc_KN[temp]);
-                        ProKeyEnum.Short5Pkey.Add(ProKeyEnum.KeyFunc_KN[temp]);
+                        ProKeyEnum.Short1Pkey.Add(ProKeyEnum.KeyFunc_KN[funcCode]);
+                        ProKeyEnum.Short2Pkey.Add(ProKeyEnum.KeyFunc_KN[funcCode]);
+                        ProKeyEnum.Short3Pkey.Add(ProKeyEnum.KeyFunc_KN[funcCode]);
+                        ProKeyEnum.Short4Pkey.Add(ProKeyEnum.KeyFunc_KN[funcCode]);
+                        ProKeyEnum.Short5Pkey.Add(ProKeyEnum.KeyFunc_KN[funcCode]);
                     }
                     else if (SupportKeyFunc.Func[(i * 2) + 1] == 2)
                     {
-                        ProKeyEnum.Long1Pkey.Add(ProKeyEnum.KeyFunc_KN[temp]);
-                        ProKeyEnum.Long2Pkey.Add(ProKeyEnum.KeyFunc_KN[temp]);
-                        ProKeyEnum.Long3Pkey.Add(ProKeyEnum.KeyFunc_KN[temp]);
-                        ProKeyEnum.Long4Pkey.Add(ProKeyEnum.KeyFunc_KN[temp]);
-                        ProKeyEnum.Long5Pkey.Add(ProKeyEnum.KeyFunc_KN[temp]);
+                        ProKeyEnum.Long1Pkey.Add(ProKeyEnum.KeyFunc_KN[funcCode]);
+                        ProKeyEnum.Long2Pkey.Add(ProKeyEnum.KeyFunc_KN[funcCode]);
+                        ProKeyEnum.Long3Pkey.Add(ProKeyEnum.KeyFunc_KN[funcCode]);
+                        ProKeyEnum.Long4Pkey.Add(ProKeyEnum.KeyFunc_KN[funcCode]);
+                        ProKeyEnum.Long5Pkey.Add(ProKeyEnum.KeyFunc_KN[funcCode]);
                     }
                     i++;
                 }
@@ -2072,41 +2068,41 @@ namespace CPS_A6
             byte[] Func = new byte[192];
             byte[] Reserve1 = new byte[40];
             byte[] Reserve2 = new byte[0x10];
-            SupportKeyFunc.ValidNum = (byte)0x0e;
-            SupportKeyFunc.ValidCnt = (byte)4;
+            SupportKeyFunc.ValidNum = 0x0e;
+            SupportKeyFunc.ValidCnt = 4;
             SupportKeyFunc.Dummy1 = 0;
             SupportKeyFunc.Dummy2 = 0;
             Func[pos++] = (byte)ProKeyEnum.KEY_FUNC_SCAN;
-            Func[pos++] = (byte)0;
+            Func[pos++] = 0;
             Func[pos++] = (byte)ProKeyEnum.KEY_FUNC_VOX;
-            Func[pos++] = (byte)0;
+            Func[pos++] = 0;
             Func[pos++] = (byte)ProKeyEnum.KEY_FUNC_MONI;
-            Func[pos++] = (byte)2;
+            Func[pos++] = 2;
             Func[pos++] = (byte)ProKeyEnum.KEY_FUNC_TALK_AROUND;
-            Func[pos++] = (byte)0;
+            Func[pos++] = 0;
             Func[pos++] = (byte)ProKeyEnum.KEY_FUNC_POWERSEL;
-            Func[pos++] = (byte)0;
+            Func[pos++] = 0;
             Func[pos++] = (byte)ProKeyEnum.KEY_FUNC_EMERG;
-            Func[pos++] = (byte)2;
+            Func[pos++] = 2;
             Func[pos++] = (byte)ProKeyEnum.KEY_FUNC_PUSHTOTALK_1;
-            Func[pos++] = (byte)0;
+            Func[pos++] = 0;
             Func[pos++] = (byte)ProKeyEnum.KEY_FUNC_PUSHTOTALK_2;
-            Func[pos++] = (byte)0;
+            Func[pos++] = 0;
             Func[pos++] = (byte)ProKeyEnum.KEY_FUNC_PUSHTOTALK_3;
-            Func[pos++] = (byte)0;
+            Func[pos++] = 0;
             Func[pos++] = (byte)ProKeyEnum.KEY_FUNC_PUSHTOTALK_4;
-            Func[pos++] = (byte)0;
+            Func[pos++] = 0;
             Func[pos++] = (byte)ProKeyEnum.KEY_FUNC_PUSHTOTALK_5;
-            Func[pos++] = (byte)0;
+            Func[pos++] = 0;
             Func[pos++] = (byte)ProKeyEnum.KEY_FUNC_ZONE_UP;
-            Func[pos++] = (byte)0;
+            Func[pos++] = 0;
             Func[pos++] = (byte)ProKeyEnum.KEY_FUNC_ZONE_DOWN;
-            Func[pos++] = (byte)0;
+            Func[pos++] = 0;
             Func[pos++] = (byte)ProKeyEnum.KEY_FUNC_TORCH;
-            Func[pos++] = (byte)0;
+            Func[pos++] = 0;
             SupportKeyFunc.Func = Func;
             SupportKeyFunc.Reserve1 = Reserve1;
-            SupportKeyFunc.ValidSmart = (byte)5;
+            SupportKeyFunc.ValidSmart = 5;
             SupportKeyFunc.Dummy3 = 0;
             SupportKeyFunc.Dummy4 = 0;
             SupportKeyFunc.Dummy5 = 0;
@@ -2172,16 +2168,16 @@ namespace CPS_A6
         public void AddZoneData()
         {
             string name = string.Empty;
-            DatZoneInfo temp = new DatZoneInfo();
-            temp.ChnNum = 1;
-            temp.ZoneIdx = (ushort)this.GetNewZoneIdx();
-            name = "Zone" + (temp.ZoneIdx + 1).ToString();
-            temp.ZoneName = name;
+            DatZoneInfo zone = new DatZoneInfo();
+            zone.ChnNum = 1;
+            zone.ZoneIdx = (ushort)this.GetNewZoneIdx();
+            name = "Zone" + (zone.ZoneIdx + 1).ToString();
+            zone.ZoneName = name;
             for (int i = 0; i < DatZoneInfo.Zone_Max_Chn_Num; i++)
             {
-                temp.SetChnID(i, 0);
+                zone.SetChnID(i, 0);
             }
-            this.dataApplication.dataZoneInfor[this.dataApplication.ZoneTotal] = temp;
+            this.dataApplication.dataZoneInfor[this.dataApplication.ZoneTotal] = zone;
             this.dataApplication.ZoneTotal++;
             TreeNode node = new TreeNode(name);
             node.ImageIndex = 20;
@@ -2190,7 +2186,7 @@ namespace CPS_A6
             this.TreeShow.Nodes[0].Nodes[2].Nodes.Add(node);
         }
 
-        private void CreatePboobTbl()
+        private void CreatePbookTbl()
         {
             string name = "Contact1";
             this.dataApplication.dataPbookInfor[0].UseFlg = 1;
@@ -2289,20 +2285,20 @@ namespace CPS_A6
 
         public void AddReceGrpData()
         {
-            DatRxGrpInfo temp = new DatRxGrpInfo();
-            temp.Index = (ushort)this.GetNewRxGrpIndex();
-            temp.RgName = "GroupList" + temp.Index.ToString();
-            temp.Cidx = this.dataApplication.RxGrpTotal;
-            temp.Memcount = 0;
+            DatRxGrpInfo rxGrp = new DatRxGrpInfo();
+            rxGrp.Index = (ushort)this.GetNewRxGrpIndex();
+            rxGrp.RgName = "GroupList" + rxGrp.Index.ToString();
+            rxGrp.Cidx = this.dataApplication.RxGrpTotal;
+            rxGrp.Memcount = 0;
             for (int i = 0; i < DatRxGrpInfo.Max_Rx_Grp_List_Member; i++)
             {
-                temp.SetPbID(i, 0);
+                rxGrp.SetPbID(i, 0);
             }
-            this.dataApplication.dataRxGrpInfor[this.dataApplication.RxGrpTotal] = temp;
+            this.dataApplication.dataRxGrpInfor[this.dataApplication.RxGrpTotal] = rxGrp;
             this.dataApplication.RxGrpTotal++;
-            TreeNode node = new TreeNode(temp.Index.ToString());
+            TreeNode node = new TreeNode(rxGrp.Index.ToString());
             node.ImageIndex = 6;
-            node.Text = "GroupList" + temp.Index.ToString();
+            node.Text = "GroupList" + rxGrp.Index.ToString();
             node.SelectedImageIndex = 6;
             node.ContextMenuStrip = this.ctMenuList;
             this.TreeShow.Nodes[0].Nodes[4].Nodes[2].Nodes.Add(node);
@@ -2318,24 +2314,24 @@ namespace CPS_A6
         {
             int addr;
             string name = string.Empty;
-            DatScanInfo temp = new DatScanInfo();
+            DatScanInfo scan = new DatScanInfo();
             addr = this.GetNewScanAddr();
             name = "Scan list" + addr.ToString();
-            temp.ListIndex = (byte)addr;
-            temp.CntChan = 0;
-            temp.Prior1Mode = 0;
-            temp.Prior2Mode = 0;
-            temp.Prior1Chan = 0;
-            temp.Prior2Chan = 0;
-            temp.TxDesigned = 0;
-            temp.HangTime = 0;
-            temp.TxHangTime = 0;
-            temp.ScanName = name;
+            scan.ListIndex = (byte)addr;
+            scan.CntChan = 0;
+            scan.Prior1Mode = 0;
+            scan.Prior2Mode = 0;
+            scan.Prior1Chan = 0;
+            scan.Prior2Chan = 0;
+            scan.TxDesigned = 0;
+            scan.HangTime = 0;
+            scan.TxHangTime = 0;
+            scan.ScanName = name;
             for (int i = 0; i < DatScanInfo.Max_Scan_Chn; i++)
             {
-                temp.SetChnID(i, 0);
+                scan.SetChnID(i, 0);
             }
-            this.dataApplication.dataScanInfor[this.dataApplication.ScanTotal] = temp;
+            this.dataApplication.dataScanInfor[this.dataApplication.ScanTotal] = scan;
             this.dataApplication.ScanTotal++;
             TreeNode node = new TreeNode(name);
             node.ImageIndex = 0x15;
@@ -2345,22 +2341,22 @@ namespace CPS_A6
         }
         private string GetNewScanName(string name)
         {
-            bool flag = false;
+            bool nameTaken = false;
             string nodeName = string.Empty;
             int index = 1;
             while (index <= this.TreeShow.Nodes[0].Nodes[5].Nodes.Count)
             {
-                flag = false;
+                nameTaken = false;
                 nodeName = name + index.ToString();
                 foreach (TreeNode node in this.TreeShow.Nodes[0].Nodes[5].Nodes)
                 {
                     if (node.Text == nodeName)
                     {
-                        flag = true;
+                        nameTaken = true;
                         break;
                     }
                 }
-                if (!flag)
+                if (!nameTaken)
                 {
                     return nodeName;
                 }
@@ -2397,17 +2393,17 @@ namespace CPS_A6
         private int GetNewExigAddr()
         {
             int index = 0;
-            int numb = 1;
+            int sysNum = 1;
             if (this.dataApplication.EmergTotal == 0)
             {
                 return 1;
             }
-            for (numb = 1; numb <= DatEmergInfo.Max_Emerg_Sys_Num; numb++)
+            for (sysNum = 1; sysNum <= DatEmergInfo.Max_Emerg_Sys_Num; sysNum++)
             {
                 index = 0;
                 while (index < this.dataApplication.EmergTotal)
                 {
-                    if (this.dataApplication.dataEmergInfor[index].Index == numb)
+                    if (this.dataApplication.dataEmergInfor[index].Index == sysNum)
                     {
                         break;
                     }
@@ -2415,7 +2411,7 @@ namespace CPS_A6
                 }
                 if (index == this.dataApplication.EmergTotal)
                 {
-                    return numb;
+                    return sysNum;
                 }
             }
             return 0;
@@ -2423,15 +2419,15 @@ namespace CPS_A6
         public void AddExigData()
         {
             string name = string.Empty;
-            DatEmergInfo temp = new DatEmergInfo();
-            temp.Index = (byte)this.GetNewExigAddr();
-            temp.Type = 0;
-            temp.Mode = 0;
-            temp.ReplyChn = 0;
-            temp.Impoliteness = 15;
-            name = "System" + temp.Index.ToString();
-            temp.ExgName = name;
-            this.dataApplication.dataEmergInfor[this.dataApplication.EmergTotal] = temp;
+            DatEmergInfo emerg = new DatEmergInfo();
+            emerg.Index = (byte)this.GetNewExigAddr();
+            emerg.Type = 0;
+            emerg.Mode = 0;
+            emerg.ReplyChn = 0;
+            emerg.Impoliteness = 15;
+            name = "System" + emerg.Index.ToString();
+            emerg.ExgName = name;
+            this.dataApplication.dataEmergInfor[this.dataApplication.EmergTotal] = emerg;
             this.dataApplication.EmergTotal++;
             TreeNode node = new TreeNode(name);
             node.ImageIndex = 5;
@@ -2450,43 +2446,43 @@ namespace CPS_A6
         {
             int addr;
             string name = string.Empty;
-            DatChannelInfo temp = new DatChannelInfo();
+            DatChannelInfo chn = new DatChannelInfo();
             addr = this.GetNewChnAddr();
             name = "CH " + (addr + 1).ToString();
-            temp.ChnName = name;
-            temp.Cidx = this.dataApplication.ChnTotal;
-            temp.ChanIndex = (ushort)addr;
-            temp.ChanType = 1;
-            temp.Power = 1;
-            temp.RxFreq = "400.01250";
-            temp.TxFreq = "400.01250";
-            temp.Pbook = 1;
-            temp.PttStrategy = 0;
-            temp.Scrambler = 0;
-            temp.Colorcode = 1;
-            temp.TimeSlot = 0;
-            temp.PoliteCall = 0;
-            temp.Encmode = 0;
-            temp.Encgrp = 0;
-            temp.ScallConfirm = 0;
-            temp.DsmMode = 0;
-            temp.Roaminglist = 0;
-            temp.Emerglist = 0;
-            temp.Wideth = 0;
-            temp.ScanEn = 0;
-            temp.Scanlist = 0;
-            temp.RxCtdcs = 0;
-            temp.RxCtdcsType = 0;
-            temp.RxCtdcsInvert = 0;
-            temp.TxCtdcs = 0;
-            temp.TxCtdcsType = 0;
-            temp.TxCtdcsInvert = 0;
-            temp.TxCtcCoeff1 = 0;
-            temp.TxCtcCoeff2 = 0;
-            temp.PttEncIdx = 0;
-            temp.Vox = 0;
-            temp.Rxgrp = 0;
-            this.dataApplication.dataChnInfor[addr] = temp;
+            chn.ChnName = name;
+            chn.Cidx = this.dataApplication.ChnTotal;
+            chn.ChanIndex = (ushort)addr;
+            chn.ChanType = 1;
+            chn.Power = 1;
+            chn.RxFreq = "400.01250";
+            chn.TxFreq = "400.01250";
+            chn.Pbook = 1;
+            chn.PttStrategy = 0;
+            chn.Scrambler = 0;
+            chn.Colorcode = 1;
+            chn.TimeSlot = 0;
+            chn.PoliteCall = 0;
+            chn.Encmode = 0;
+            chn.Encgrp = 0;
+            chn.ScallConfirm = 0;
+            chn.DsmMode = 0;
+            chn.Roaminglist = 0;
+            chn.Emerglist = 0;
+            chn.Wideth = 0;
+            chn.ScanEn = 0;
+            chn.Scanlist = 0;
+            chn.RxCtdcs = 0;
+            chn.RxCtdcsType = 0;
+            chn.RxCtdcsInvert = 0;
+            chn.TxCtdcs = 0;
+            chn.TxCtdcsType = 0;
+            chn.TxCtdcsInvert = 0;
+            chn.TxCtcCoeff1 = 0;
+            chn.TxCtcCoeff2 = 0;
+            chn.PttEncIdx = 0;
+            chn.Vox = 0;
+            chn.Rxgrp = 0;
+            this.dataApplication.dataChnInfor[addr] = chn;
             this.dataApplication.ChnTotal++;
             TreeNode node = new TreeNode(name);
             node.ImageIndex = 0x13;
@@ -2497,22 +2493,22 @@ namespace CPS_A6
 
         private string GetNewChnName(string name)
         {
-            bool flag = false;
+            bool nameTaken = false;
             string nodeName = string.Empty;
             int index = 1;
             while (index <= this.dataApplication.ChnTotal)
             {
-                flag = false;
+                nameTaken = false;
                 nodeName = name + index.ToString();
                 for (int i = 0; i < this.dataApplication.ChnTotal; i++)
                 {
                     if (this.dataApplication.dataChnInfor[i].ChnName == nodeName)
                     {
-                        flag = true;
+                        nameTaken = true;
                         break;
                     }
                 }
-                if (!flag)
+                if (!nameTaken)
                 {
                     return nodeName;
                 }
@@ -2604,7 +2600,7 @@ namespace CPS_A6
         private void DispAllData()
         {
             int i;
-            int node = 0;
+            int count = 0;
             TreeNode tempNode = null;
             TreeNode[] chNode = new TreeNode[this.dataApplication.ChnTotal];
             for (i = 0; i < chNode.Length; i++)
@@ -2629,12 +2625,12 @@ namespace CPS_A6
                     tempNode.ImageIndex = 20;
                     tempNode.SelectedImageIndex = 20;
                     tempNode.ContextMenuStrip = this.ctMenuList;
-                    zoneNode[node++] = tempNode;
+                    zoneNode[count++] = tempNode;
                 }
             }
             if (this.dataApplication.ChnTotal > 0)
             {
-                node = 0;
+                count = 0;
                 for (i = 0; i < DatChannelInfo.Max_Chn_Num; i++)
                 {
                     if (this.dataApplication.dataChnInfor[i].ChanIndex != 0xffff)
@@ -2644,24 +2640,24 @@ namespace CPS_A6
                         tempNode.SelectedImageIndex = 0x13;
                         tempNode.ContextMenuStrip = this.ctMenuList;
                         chNode[this.dataApplication.dataChnInfor[i].Cidx] = tempNode;
-                        node++;
-                        if (node == this.dataApplication.ChnTotal)
+                        count++;
+                        if (count == this.dataApplication.ChnTotal)
                         {
                             break;
                         }
                     }
                 }
             }
-            node = 0;
+            count = 0;
             for (i = 0; i < this.dataApplication.RxGrpTotal; i++)
             {
                 tempNode = new TreeNode("GroupList" + this.dataApplication.dataRxGrpInfor[i].Index.ToString());
                 tempNode.ImageIndex = 6;
                 tempNode.SelectedImageIndex = 6;
                 tempNode.ContextMenuStrip = this.ctMenuList;
-                recGrpNode[node++] = tempNode;
+                recGrpNode[count++] = tempNode;
             }
-            node = 0;
+            count = 0;
             for (i = 0; i < this.dataApplication.EmergTotal; i++)
             {
                 if (this.dataApplication.dataEmergInfor[i].ExgName != null)
@@ -2670,10 +2666,10 @@ namespace CPS_A6
                     tempNode.ImageIndex = 5;
                     tempNode.SelectedImageIndex = 5;
                     tempNode.ContextMenuStrip = this.ctMenuList;
-                    exigNode[node++] = tempNode;
+                    exigNode[count++] = tempNode;
                 }
             }
-            node = 0;
+            count = 0;
             for (i = 0; i < this.dataApplication.ScanTotal; i++)
             {
                 if (this.dataApplication.dataScanInfor[i].ScanName != null)
@@ -2682,7 +2678,7 @@ namespace CPS_A6
                     tempNode.ImageIndex = 0x15;
                     tempNode.SelectedImageIndex = 0x15;
                     tempNode.ContextMenuStrip = this.ctMenuList;
-                    scanNode[node++] = tempNode;
+                    scanNode[count++] = tempNode;
                 }
             }
             this.TreeShow.Nodes[0].Nodes[2].Nodes.AddRange(zoneNode);
@@ -2693,9 +2689,9 @@ namespace CPS_A6
             frmDevInfo.DeviceDataDisp();
             this.label_FreqRange.Text = FreqRang;
         }
-        public void copySupportKeyFuncStruct(object buf)
+        public void copySupportKeyFuncStruct(object header)
         {
-            SupportKeyFunc = (CPS_SUPPORT_FUNC_HEADER)buf;
+            SupportKeyFunc = (CPS_SUPPORT_FUNC_HEADER)header;
             CreateProKeyItems();
         }
 
