@@ -102,9 +102,9 @@ namespace CPS_A6
 
         /// <summary>
         /// 各窗口控件和数据绑定
-        /// @param pos 哪行位置的数据
+        /// @param addr 哪个频道位置的数据
         /// </summary>
-        private void bingDingTheControls(int pos)
+        private void bingDingTheControls(int addr)
         {
             // Mono keeps a cleared binding listening to its control, so the old ones are switched off.
             foreach (GroupBox grp in new GroupBox[] { grp1, grp2, grp3 })
@@ -132,17 +132,17 @@ namespace CPS_A6
             // Bindings are cleared first so that a second call does not bind the same property
             // twice. The bindings use OnPropertyChanged, so each edit goes straight to the channel
             // record.
-            coBox_ChnType.DataBindings.Add("SelectedIndex", tdata.dataChnInfor[pos], "ChanType", false, DataSourceUpdateMode.OnPropertyChanged);
-            coBox_BandWide.DataBindings.Add("SelectedIndex", tdata.dataChnInfor[pos], "Wideth", false, DataSourceUpdateMode.OnPropertyChanged);
-            coBox_Power.DataBindings.Add("SelectedIndex", tdata.dataChnInfor[pos], "Power", false, DataSourceUpdateMode.OnPropertyChanged);
-            coBox_AlowTx.DataBindings.Add("SelectedIndex", tdata.dataChnInfor[pos], "PttStrategy", false, DataSourceUpdateMode.OnPropertyChanged);
-            cBox_ScanEn.DataBindings.Add("Checked", tdata.dataChnInfor[pos], "ScanEn", false, DataSourceUpdateMode.OnPropertyChanged);
-            cBox_Sigle.DataBindings.Add("Checked", tdata.dataChnInfor[pos], "ScallConfirm", false, DataSourceUpdateMode.OnPropertyChanged);
-            cBox_DSMMode.DataBindings.Add("Checked", tdata.dataChnInfor[pos], "DsmMode", false, DataSourceUpdateMode.OnPropertyChanged);
-            Num_ColorCode.DataBindings.Add("Value", tdata.dataChnInfor[pos], "Colorcode", false, DataSourceUpdateMode.OnPropertyChanged);
-            coBox_Repeat.DataBindings.Add("SelectedIndex", tdata.dataChnInfor[pos], "TimeSlot", false, DataSourceUpdateMode.OnPropertyChanged);
-            coBox_EncGrp.DataBindings.Add("SelectedIndex", tdata.dataChnInfor[pos], "Encgrp", false, DataSourceUpdateMode.OnPropertyChanged);
-            coBox_Roaming.DataBindings.Add("SelectedIndex", tdata.dataChnInfor[pos], "Roaminglist", false, DataSourceUpdateMode.OnPropertyChanged);
+            coBox_ChnType.DataBindings.Add("SelectedIndex", tdata.dataChnInfor[addr], "ChanType", false, DataSourceUpdateMode.OnPropertyChanged);
+            coBox_BandWide.DataBindings.Add("SelectedIndex", tdata.dataChnInfor[addr], "Wideth", false, DataSourceUpdateMode.OnPropertyChanged);
+            coBox_Power.DataBindings.Add("SelectedIndex", tdata.dataChnInfor[addr], "Power", false, DataSourceUpdateMode.OnPropertyChanged);
+            coBox_AlowTx.DataBindings.Add("SelectedIndex", tdata.dataChnInfor[addr], "PttStrategy", false, DataSourceUpdateMode.OnPropertyChanged);
+            cBox_ScanEn.DataBindings.Add("Checked", tdata.dataChnInfor[addr], "ScanEn", false, DataSourceUpdateMode.OnPropertyChanged);
+            cBox_Sigle.DataBindings.Add("Checked", tdata.dataChnInfor[addr], "ScallConfirm", false, DataSourceUpdateMode.OnPropertyChanged);
+            cBox_DSMMode.DataBindings.Add("Checked", tdata.dataChnInfor[addr], "DsmMode", false, DataSourceUpdateMode.OnPropertyChanged);
+            Num_ColorCode.DataBindings.Add("Value", tdata.dataChnInfor[addr], "Colorcode", false, DataSourceUpdateMode.OnPropertyChanged);
+            coBox_Repeat.DataBindings.Add("SelectedIndex", tdata.dataChnInfor[addr], "TimeSlot", false, DataSourceUpdateMode.OnPropertyChanged);
+            coBox_EncGrp.DataBindings.Add("SelectedIndex", tdata.dataChnInfor[addr], "Encgrp", false, DataSourceUpdateMode.OnPropertyChanged);
+            coBox_Roaming.DataBindings.Add("SelectedIndex", tdata.dataChnInfor[addr], "Roaminglist", false, DataSourceUpdateMode.OnPropertyChanged);
 
             // 语言切换,重新绑定数据表
             BindDataSourceList();
@@ -159,7 +159,7 @@ namespace CPS_A6
             // 联系人
             CoBox_Pbook_Disp();
 
-            if (tdata.dataChnInfor[pos].ScanEn == 1)
+            if (tdata.dataChnInfor[addr].ScanEn == 1)
             {
                 coBox_Scan.Enabled = true;
                 lbl3.Enabled = true;
@@ -388,8 +388,7 @@ namespace CPS_A6
                 }
                 else
                 {
-                    String str = strTmp;
-                    foreach (char cha in str)
+                    foreach (char cha in strTmp)
                     {
                         // Char.IsPunctuation is true for the decimal point, so a second point is
                         // rejected.
@@ -413,7 +412,6 @@ namespace CPS_A6
         private void Scan_BindDataSourceList()
         {
             int j;
-            int i = 0;
             String str = string.Empty;
             coBox_Scan.DataSource = null;
             ScanList.Clear();
@@ -467,7 +465,6 @@ namespace CPS_A6
         private void Emerg_BindDataSourceList()
         {
             int j;
-            int i = 0;
             String str = string.Empty;
             coBox_Emerg.DataSource = null;
             EmergList.Clear();
@@ -488,7 +485,6 @@ namespace CPS_A6
         private void Rxgrp_BindDataSourceList()
         {
             int j;
-            int i = 0;
             String str = string.Empty;
             coBox_Rxgrp.DataSource = null;
             RcgList.Clear();
@@ -754,8 +750,7 @@ namespace CPS_A6
         /// </summary>
         public void Displblprompt()
         {
-            string str = "";
-            str = tdata.ChnTotal.ToString();
+            string str = tdata.ChnTotal.ToString();
 
             lbl_prompt.Text = posIdx.ToString() + " of " + str;
 
@@ -891,8 +886,8 @@ namespace CPS_A6
         public void DelGrp_Channel(int pos)
         {
             int i;
-            int ni = 0;
-            int num = 0;
+            int liveCnt = 0;
+            int delAddr = 0;
 
             // 清零删除全局数据.
             for (i = 0; i < DatChannelInfo.Max_Chn_Num; i++)
@@ -905,12 +900,12 @@ namespace CPS_A6
                 {
                     tdata.dataChnInfor[i].ChanIndex = 65535;
                     tdata.dataChnInfor[i].Cidx = 65535;
-                    num = i;
+                    delAddr = i;
                     break;
                 }
             }
 
-            // Pass 2: every live slot whose row index was above the deleted row moves down by one,
+            // Every live slot whose row index was above the deleted row moves down by one,
             // so the Cidx values stay 0..ChnTotal-2 with no gap. The loop stops after ChnTotal
             // live slots; ChnTotal has not been decremented yet at this point.
             for (i = 0; i < DatChannelInfo.Max_Chn_Num; i++)
@@ -923,8 +918,8 @@ namespace CPS_A6
                 {
                     tdata.dataChnInfor[i].Cidx--;
                 }
-                ni++;
-                if (ni == tdata.ChnTotal)
+                liveCnt++;
+                if (liveCnt == tdata.ChnTotal)
                 {
                     break;
                 }
@@ -933,10 +928,10 @@ namespace CPS_A6
             // searched with the slot number plus one. Example: deleting slot 4 clears zone and
             // scan entries equal to 4 and emergency ReplyChn values equal to 5.
             tdata.ChnTotal--;
-            UpDate_ZoneData(num);
-            UpDate_EmergData(num + 1);
-            UpDate_ScanData(num);
-            UpDate_RoamingData(num);
+            UpDate_ZoneData(delAddr);
+            UpDate_EmergData(delAddr + 1);
+            UpDate_ScanData(delAddr);
+            UpDate_RoamingData(delAddr);
         }
 
         /// <summary>
@@ -945,7 +940,7 @@ namespace CPS_A6
         /// </summary>
         private void UpDate_ScanData(int cID)
         {
-            int i, j, k;
+            int i, j;
             bool bFind = false;
             for (i = 0; i < tdata.ScanTotal; i++)
             {
@@ -959,8 +954,7 @@ namespace CPS_A6
                 }
                 if (bFind)
                 {
-                    k = j;
-                    for (j = k; j < tdata.dataScanInfor[i].CntChan - 1; j++)
+                    for (; j < tdata.dataScanInfor[i].CntChan - 1; j++)
                     {
                         int idTmp = tdata.dataScanInfor[i].GetChnID(j + 1);
                         tdata.dataScanInfor[i].SetChnID(j, idTmp);
@@ -996,7 +990,7 @@ namespace CPS_A6
         /// </summary>
         private void UpDate_ZoneData(int cID)
         {
-            int i, j, k;
+            int i, j;
             bool bFind = false;
 
             for (i = 0; i < tdata.ZoneTotal; i++)
@@ -1011,8 +1005,7 @@ namespace CPS_A6
                 }
                 if (bFind)
                 {
-                    k = j;
-                    for (j = k; j < tdata.dataZoneInfor[i].ChnNum - 1; j++)
+                    for (; j < tdata.dataZoneInfor[i].ChnNum - 1; j++)
                     {
                         int idTmp = tdata.dataZoneInfor[i].GetChnID(j + 1);
                         tdata.dataZoneInfor[i].SetChnID(j, idTmp);
@@ -1115,7 +1108,7 @@ namespace CPS_A6
                     if(tdata.dataChnInfor[i].ChanIndex != 65535)
                     {
                         if (tBox_Chnname.Text == tdata.dataChnInfor[i].ChnName &&
-                           (!(tdata.dataChnInfor[pAddr].ChanIndex == tdata.dataChnInfor[i].ChanIndex)))
+                           tdata.dataChnInfor[pAddr].ChanIndex != tdata.dataChnInfor[i].ChanIndex)
                         {
                             tBox_Chnname.Text = tdata.dataChnInfor[pAddr].ChnName;
                             System.Windows.Forms.MessageBox.Show("别名已存在!", "提示", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Stop);
@@ -1157,23 +1150,23 @@ namespace CPS_A6
             // nor a 5000 grid is truncated down onto the grid whose remainder is smaller.
             dt *= 100000.0;
             t = Convert.ToInt32(dt);
-            // Example: 438.51234 gives t = 43851234. t % 625 = 359 and t % 500 = 234, so def =
+            // Example: 438.51234 gives t = 43851234. t % 625 = 359 and t % 500 = 234, so step =
             // 500, and the result is 43851000, which is 438.51000.
             if ((t % 625) != 0 && ((t % 500) != 0))
             {
-                short less = (short)(t % 625);
-                short small = (short)(t % 500);
-                short def = 0;
-                if (less >= small)
+                short rem625 = (short)(t % 625);
+                short rem500 = (short)(t % 500);
+                short step = 0;
+                if (rem625 >= rem500)
                 {
-                    def = 500;
+                    step = 500;
                 }
                 else
                 {
-                    def = 625;
+                    step = 625;
                 }
-                t = t / def;
-                t = t * def;
+                t = t / step;
+                t = t * step;
             }
             dt = Convert.ToDouble(t);
 
@@ -1191,9 +1184,7 @@ namespace CPS_A6
         {
             try
             {
-                double dt;
-                string str = ((TextBox)sender).Text;
-                dt = this.Adjust_Freq(str);
+                double dt = this.Adjust_Freq(((TextBox)sender).Text);
                 tdata.dataChnInfor[pAddr].RxFreq = dt.ToString("0.00000");
                 tBox_RxFreq.Text = tdata.dataChnInfor[pAddr].RxFreq;
                 // Leaving the RX box also copies the adjusted RX frequency into TX, so TX has to
@@ -1217,9 +1208,7 @@ namespace CPS_A6
         {
             try
             {
-                double dt;
-                string str = ((TextBox)sender).Text;
-                dt = this.Adjust_Freq(str);
+                double dt = this.Adjust_Freq(((TextBox)sender).Text);
                 tdata.dataChnInfor[pAddr].TxFreq = dt.ToString("0.00000");
                 tBox_TxFreq.Text = tdata.dataChnInfor[pAddr].TxFreq;
             }

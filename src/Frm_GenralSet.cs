@@ -286,15 +286,13 @@ namespace CPS_A6
 
         private void tBox_RadioName_TextChanged(object sender, EventArgs e)
         {
-            string ssTTX = "";
             try
             {
                 // Text longer than 16 as counted by DataApp.GetLength is cut with StrFormat.
                 // Assigning Text raises this handler again on the shortened text.
                 if (DataApp.GetLength(tBox_RadioName.Text) > 16)
                 {
-                    ssTTX = DataApp.StrFormat(tBox_RadioName.Text, 16);
-                    tBox_RadioName.Text = ssTTX;
+                    tBox_RadioName.Text = DataApp.StrFormat(tBox_RadioName.Text, 16);
                 }
 
             }
@@ -318,15 +316,13 @@ namespace CPS_A6
         
         private void tBox_RadioID_TextChanged(object sender, EventArgs e)
         {
-            int dwTTX = 0;
             try
             {
-                string ssStr = ((TextBox)sender).Text;
-                dwTTX = Convert.ToInt32(ssStr);
+                int radioId = Convert.ToInt32(((TextBox)sender).Text);
                 // Values above 16776415 are replaced by that cap, and the new Text re-enters this
                 // handler. Empty or non-numeric text makes Convert.ToInt32 throw, which is
                 // swallowed, so the text is left as typed.
-                if (dwTTX > 16776415)
+                if (radioId > 16776415)
                 {
                     ((TextBox)sender).Text = "16776415";
                 }
