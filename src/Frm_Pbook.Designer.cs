@@ -70,8 +70,8 @@ namespace CPS_A6
             this.PhoneView.RowsDefaultCellStyle = dataGridViewCellStyle2;
             this.PhoneView.RowTemplate.Height = 30;
             this.PhoneView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
-            this.PhoneView.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.PbkGridView_CellEndEdit);
-            this.PhoneView.RowPostPaint += new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(this.dataGridView1_RowPostPaint);
+            this.PhoneView.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.PhoneView_CellEndEdit);
+            this.PhoneView.RowPostPaint += new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(this.PhoneView_RowPostPaint);
             // 
             // DeletePbk
             // 

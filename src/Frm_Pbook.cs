@@ -30,26 +30,25 @@ namespace CPS_A6
         {
             int i = 0;
             // 添加指定行数  
-            int temp = DatPbookInfo.PbHeadIdx - 1;
+            int pbAddr = DatPbookInfo.PbHeadIdx - 1;
             int RowIndex = 0;
-            string PbKeyStr = string.Empty;
             PhoneView.Rows.Add(tdata.PbTotal);
             for (i = 0; i < DatPbookInfo.Max_Dig_Contacts_Cnt; i++)
             {
 
                 // Walk the chain from the head, filling one row per used entry. Stop once PbTotal
                 // rows are filled, because Rows.Add created exactly that many.
-                if (tdata.dataPbookInfor[temp].UseFlg == 1)
+                if (tdata.dataPbookInfor[pbAddr].UseFlg == 1)
                 {
-                    PhoneView.Rows[RowIndex].Cells[0].Value = tdata.dataPbookInfor[temp].PbName;
-                    PhoneView.Rows[RowIndex].Cells[1].Value = Col_PbType.Items[tdata.dataPbookInfor[temp].PbType];
-                    PhoneView.Rows[RowIndex].Cells[2].Value = tdata.dataPbookInfor[temp].PbNum;
-                    PhoneView.Rows[RowIndex].Cells[3].Value = Col_PbTone.Items[tdata.dataPbookInfor[temp].Rxenable];
-                    if (tdata.dataPbookInfor[temp].PbType == 2)
+                    PhoneView.Rows[RowIndex].Cells[0].Value = tdata.dataPbookInfor[pbAddr].PbName;
+                    PhoneView.Rows[RowIndex].Cells[1].Value = Col_PbType.Items[tdata.dataPbookInfor[pbAddr].PbType];
+                    PhoneView.Rows[RowIndex].Cells[2].Value = tdata.dataPbookInfor[pbAddr].PbNum;
+                    PhoneView.Rows[RowIndex].Cells[3].Value = Col_PbTone.Items[tdata.dataPbookInfor[pbAddr].Rxenable];
+                    if (tdata.dataPbookInfor[pbAddr].PbType == 2)
                     {
                         PhoneView.Rows[RowIndex].Cells[2].ReadOnly = true;
                     }
-                    temp = tdata.dataPbookInfor[temp].Next - 1;
+                    pbAddr = tdata.dataPbookInfor[pbAddr].Next - 1;
                     if (++RowIndex >= tdata.PbTotal)
                     {
                         break;
@@ -149,18 +148,18 @@ namespace CPS_A6
             int i = 0;
             // Walks the chain the same way as PbookDataDisp, so row idx maps to the idx-th linked
             // entry.
-            int temp = DatPbookInfo.PbHeadIdx - 1;
+            int pbAddr = DatPbookInfo.PbHeadIdx - 1;
             int RowIndex = 0;
             for (i = 0; i < DatPbookInfo.Max_Dig_Contacts_Cnt; i++)
             {
-                if (tdata.dataPbookInfor[temp].UseFlg == 1)
+                if (tdata.dataPbookInfor[pbAddr].UseFlg == 1)
                 {
                     if (RowIndex == idx)
                     {
-                        return (temp);
+                        return (pbAddr);
                     }
                     RowIndex++;
-                    temp = tdata.dataPbookInfor[temp].Next - 1;
+                    pbAddr = tdata.dataPbookInfor[pbAddr].Next - 1;
                 }
             }
             // Returns Max_Dig_Contacts_Cnt when idx lies past the end of the chain.
@@ -239,31 +238,28 @@ namespace CPS_A6
         private void AddPbk_Click(object sender, EventArgs e)
         {
             // 联系人列表满了
-            string StrKey = string.Empty;
             string StrRst = string.Empty;
             if (tdata.PbTotal >= DatPbookInfo.Max_Dig_Contacts_Cnt)
             {
-                StrKey = "ListFull";
-                LanguageSel.ElseCombobox.TryGetValue(StrKey, out StrRst);
+                LanguageSel.ElseCombobox.TryGetValue("ListFull", out StrRst);
                 MessageBox.Show(StrRst);
             }
             else
             {
                 //获取唯一的联系人名
-                string tbname = GetNewUniqueName();
-                int PbAddr_Last;
+                string newName = GetNewUniqueName();
                 //获得一个新联系人的位置
                 int PbAddr = GetNewPbookAddr();
                 //获得一个链尾
-                PbAddr_Last=GetLastPbookAddr() ;
+                int PbAddr_Last = GetLastPbookAddr();
                 //修改索引
                 tdata.dataPbookInfor[PbAddr_Last].Next = (ushort)(PbAddr + 1);
                 tdata.dataPbookInfor[PbAddr].Next = 0;
                 // 启用该联系人
                 tdata.dataPbookInfor[PbAddr].UseFlg = 1;
                 // 设置联系人的姓名
-                tdata.dataPbookInfor[PbAddr].Namelen = (byte)System.Text.Encoding.GetEncoding("GBK").GetByteCount(tbname);
-                tdata.dataPbookInfor[PbAddr].PbName = tbname;
+                tdata.dataPbookInfor[PbAddr].Namelen = (byte)System.Text.Encoding.GetEncoding("GBK").GetByteCount(newName);
+                tdata.dataPbookInfor[PbAddr].PbName = newName;
                 // 设置联系人的类型
                 tdata.dataPbookInfor[PbAddr].PbType = 0;
                 // 设置联系人的号码取决于类型
@@ -278,7 +274,7 @@ namespace CPS_A6
                 PhoneView.Rows.Add();
                 // Before the increment, PbTotal equals the old row count, so this index is the row
                 // just added. The increment must come after these lines.
-                PhoneView.Rows[tdata.PbTotal].Cells[0].Value = tbname;
+                PhoneView.Rows[tdata.PbTotal].Cells[0].Value = newName;
                 PhoneView.Rows[tdata.PbTotal].Cells[1].Value = Col_PbType.Items[0];
                 PhoneView.Rows[tdata.PbTotal].Cells[2].Value = tdata.dataPbookInfor[PbAddr].PbNum;
                 PhoneView.Rows[tdata.PbTotal].Cells[3].Value = Col_PbTone.Items[0];
@@ -299,9 +295,9 @@ namespace CPS_A6
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void PbkGridView_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        private void PhoneView_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
-            bool flag = false;
+            bool leftGroupType = false;
 
             if (this.PhoneView.CurrentCell != null)
             {
@@ -309,8 +305,7 @@ namespace CPS_A6
                 int rowindex = this.PhoneView.CurrentCell.RowIndex;
                 // 获取当前编辑的列。
                 int colindex = this.PhoneView.CurrentCell.ColumnIndex;
-                // 获取编辑完成的文本。
-                string valuestr = Convert.ToString(this.PhoneView.CurrentCell.Value);
+
                 // 获得联系人的实际位置
                 int index = GetPbookAddr_ByRowIdx(rowindex);
                 // 根据列序号进行分类。
@@ -337,10 +332,10 @@ namespace CPS_A6
                         }
                         break;
                     case 1:
-                        // i is the index in Col_PbType, which is 0 group, 1 private or 2 all-call.
-                        // Choosing all-call while one already exists reverts the cell.
-                        int i = Col_PbType.Items.IndexOf(PhoneView.CurrentCell.Value);
-                        if (JubgeExistAllCall() && i == 2)
+                        // newType is the index in Col_PbType, which is 0 group, 1 private or 2
+                        // all-call. Choosing all-call while one already exists reverts the cell.
+                        int newType = Col_PbType.Items.IndexOf(PhoneView.CurrentCell.Value);
+                        if (JubgeExistAllCall() && newType == 2)
                         {
                             PhoneView.CurrentRow.Cells[1].Value = Col_PbType.Items[tdata.dataPbookInfor[index].PbType];
                         }
@@ -352,11 +347,11 @@ namespace CPS_A6
                                 // 1.
                                 PhoneView.CurrentRow.Cells[2].Value = 1;
                             }
-                            if (i == 0)
+                            if (newType == 0)
                             {
                                 PhoneView.CurrentRow.Cells[2].ReadOnly = false;
                             }
-                            else if (i == 2)
+                            else if (newType == 2)
                             {
                                 // 16777215 is 0xFFFFFF, the largest 24-bit value. All-call numbers
                                 // are fixed and locked.
@@ -367,15 +362,15 @@ namespace CPS_A6
                             {
                                 PhoneView.CurrentRow.Cells[2].ReadOnly = false;
                             }
-                            if (tdata.dataPbookInfor[index].PbType == 0 && i != 0)
+                            if (tdata.dataPbookInfor[index].PbType == 0 && newType != 0)
                             {
-                                flag = true;
+                                leftGroupType = true;
                             }
                             // The number is stored from the cell before the type is updated.
                             tdata.dataPbookInfor[index].PbNum = Convert.ToInt32(PhoneView.CurrentRow.Cells[2].Value);
                             tdata.dataPbookInfor[index].PbType = Col_PbType.Items.IndexOf(PhoneView.CurrentCell.Value);
                             // A contact that is no longer a group call leaves the RX groups.
-                            if (flag)
+                            if (leftGroupType)
                             {
                                 UpDate_RecGrpData(index + 1);
                             }
@@ -394,7 +389,6 @@ namespace CPS_A6
                             {
                                 PhoneView.CurrentRow.Cells[2].Value = 16776416;
                             }
-                            int temp = tdata.dataPbookInfor[index].PbNum;
                             // On a duplicate, the stored number is kept and written back into the
                             // cell.
                             if (!CheckPbNumExit(index, Convert.ToInt32(PhoneView.CurrentRow.Cells[2].Value)))
@@ -470,7 +464,7 @@ namespace CPS_A6
         private void UpDate_RecGrpData(int cID)
         {
             int i, j, k;
-            bool flag = false;
+            bool found = false;
             // Drops contact cID (1-based) from every receive group, removing the first occurrence
             // in each. Later members shift left. For example, [3,5,7] without 5 becomes [3,7], and
             // Memcount goes from 3 to 2. The slot past the new Memcount is not cleared.
@@ -480,12 +474,12 @@ namespace CPS_A6
                 {
                     if (tdata.dataRxGrpInfor[i].GetPbID(j) == cID)
                     {
-                        flag = true;
+                        found = true;
                         break;
                     }
                 }
 
-                if (flag)
+                if (found)
                 {
                     for (k = j; k < tdata.dataRxGrpInfor[i].Memcount - 1; k++)
                     {
@@ -494,7 +488,7 @@ namespace CPS_A6
                     }
                     tdata.dataRxGrpInfor[i].Memcount--;
 
-                    flag = false;
+                    found = false;
                 }
             }
         }
@@ -507,7 +501,7 @@ namespace CPS_A6
         {
             // 获取当前行
             int rowindex = PhoneView.CurrentRow.Index;
-            int temp = 0;
+            int pbAddr = 0;
             string valuestr = string.Empty;
             // An edit still open in the row ends now, while the row still maps to its contact;
             // RemoveAt below would end it against the relinked chain.
@@ -515,19 +509,19 @@ namespace CPS_A6
 
             valuestr = PhoneView.Rows[rowindex].Cells[0].Value.ToString();
             // Names are kept unique, so the first name match is this row's entry.
-            for (temp = 0; temp < DatPbookInfo.Max_Dig_Contacts_Cnt; temp++)
+            for (pbAddr = 0; pbAddr < DatPbookInfo.Max_Dig_Contacts_Cnt; pbAddr++)
             {
-                if (tdata.dataPbookInfor[temp].PbName == valuestr)
+                if (tdata.dataPbookInfor[pbAddr].PbName == valuestr)
                 {
                     // Unlink before Next is cleared below, because AdjustPbookNext reads this
                     // entry's Next to bridge the gap. Clearing Next to 0 afterwards keeps this
                     // slot from matching a later predecessor search, since idx + 1 is never 0.
-                    AdjustPbookNext(temp);
-                    tdata.dataPbookInfor[temp].UseFlg = 0;
-                    tdata.dataPbookInfor[temp].PbName = "";
-                    tdata.dataPbookInfor[temp].Next = 0;
+                    AdjustPbookNext(pbAddr);
+                    tdata.dataPbookInfor[pbAddr].UseFlg = 0;
+                    tdata.dataPbookInfor[pbAddr].PbName = "";
+                    tdata.dataPbookInfor[pbAddr].Next = 0;
                     // Receive groups hold 1-based contact IDs.
-                    UpDate_RecGrpData(temp + 1);
+                    UpDate_RecGrpData(pbAddr + 1);
                     break;
                 }
             }
@@ -576,7 +570,7 @@ namespace CPS_A6
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void dataGridView1_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
+        private void PhoneView_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
         {
             Rectangle rectangle = new Rectangle(e.RowBounds.Location.X, 
                 e.RowBounds.Location.Y, this.PhoneView.RowHeadersWidth - 4, e.RowBounds.Height);

@@ -79,7 +79,6 @@ namespace CPS_A6
         private void AddGrpCallToListbox(int pos)
         {
             int i, cnt = 0;
-            string Stemp = string.Empty;
             DatPbookInfo tPbinfo = new DatPbookInfo();
             listBox1.Items.Clear();
             listBox2.Items.Clear();
@@ -142,20 +141,17 @@ namespace CPS_A6
             byte count;
             int posIndex = 0;
             int pos = listBox1.SelectedIndex;
-            int pbIdx;
+            int pbID;
             String strlbTemp = string.Empty;
-            String strTemp = "";
 
 
 
             // A group holds at most 32 members; past that the add is refused and only a message is
             // shown.
-            if (listBox2.Items.Count >= 32) //32台上限为满
+            if (listBox2.Items.Count >= DatRxGrpInfo.Max_Rx_Grp_List_Member) //32台上限为满
             {
 
-                strTemp = "ListFull";
-
-                LanguageSel.ElseCombobox.TryGetValue(strTemp, out strlbTemp);
+                LanguageSel.ElseCombobox.TryGetValue("ListFull", out strlbTemp);
                 MessageBox.Show(strlbTemp);
             }
             else
@@ -189,11 +185,11 @@ namespace CPS_A6
                 }
                 count = Convert.ToByte(this.listBox2.Items.Count);  //上接列表新增发射信号
                 posIndex = posIdx - 1;       //获取收信组的序号，也就是接收机序号
-                pbIdx = FormMain.frmPbook.GetPbookID_ByPbName(strlbTemp);  //获取通信录序号
+                pbID = FormMain.frmPbook.GetPbookID_ByPbName(strlbTemp);  //获取通信录序号
                 // The new member goes into the slot just after the existing ones: with 4 members
                 // listed, Memcount is 4 and the ID goes into slot 3.
                 this.tdata.dataRxGrpInfor[posIndex].Memcount = count;
-                this.tdata.dataRxGrpInfor[posIndex].SetPbID((count - 1), pbIdx);
+                this.tdata.dataRxGrpInfor[posIndex].SetPbID((count - 1), pbID);
 
             }
         }
@@ -201,7 +197,7 @@ namespace CPS_A6
 
         private void DelReceGrpMember(int pos)
         {
-            int i, j;
+            int i;
             int index = listBox2.SelectedIndex;
             int pbID;
             int mcount = listBox2.Items.Count;
@@ -219,35 +215,33 @@ namespace CPS_A6
 
         private void DelMemberBtn_Click(object sender, EventArgs e)
         {
-            int count = 0;
             string strlbTemp = string.Empty;
-            int i, index = 0, pos;
-            int[] Lcfg;
+            int i, index = 0;
+            int[] pbIdxList;
 
 
             index = listBox2.SelectedIndex;
             // This must run before the listbox removal, because it reads the selected row and the
             // item count from listBox2.
             DelReceGrpMember(posIdx - 1);
-            count = listBox2.Items.Count - 1;
             strlbTemp = listBox2.Text;
             this.listBox1.Items.Add(strlbTemp);
             this.listBox2.Items.Remove(strlbTemp);
-            Lcfg = new int[listBox1.Items.Count];
+            pbIdxList = new int[listBox1.Items.Count];
             for (i = 0; i < listBox1.Items.Count; i++)
             {
                 // Phonebook IDs are 1-based, so subtracting one gives the dataPbookInfor index
                 // used as the sort key.
-                Lcfg[i] = FormMain.frmPbook.GetPbookID_ByPbName(listBox1.Items[i].ToString()) - 1;
+                pbIdxList[i] = FormMain.frmPbook.GetPbookID_ByPbName(listBox1.Items[i].ToString()) - 1;
             }
 
             // Sorting by phonebook index puts the returned contact back in phonebook order instead
             // of at the end of the list.
-            Array.Sort(Lcfg);
+            Array.Sort(pbIdxList);
 
             for (i = 0; i < listBox1.Items.Count; i++)
             {
-                listBox1.Items[i] = tdata.dataPbookInfor[Lcfg[i]].PbName;
+                listBox1.Items[i] = tdata.dataPbookInfor[pbIdxList[i]].PbName;
             }
             if (listBox2.Items.Count == 0)
             {
@@ -277,7 +271,7 @@ namespace CPS_A6
         //删除收信组列表
         public void DelGrp_ReceGrp(int pos)
         {
-            int i, j, num;
+            int i, j;
 
             for (j = 0; j < DatChannelInfo.Max_Chn_Num; j++) //通道0-127
             {
@@ -293,10 +287,9 @@ namespace CPS_A6
                     this.tdata.dataChnInfor[j].Rxgrp -= 1;
                 }
             }
-            i = pos;
             // Groups after pos move down one slot, keeping Cidx their position; the final slot is
             // not cleared here, and only RxGrpTotal marks where the list ends.
-            for (; i < this.tdata.RxGrpTotal - 1; i++)
+            for (i = pos; i < this.tdata.RxGrpTotal - 1; i++)
             {
                 this.tdata.dataRxGrpInfor[i] = this.tdata.dataRxGrpInfor[i + 1];
                 this.tdata.dataRxGrpInfor[i].Cidx = i;
@@ -314,17 +307,16 @@ namespace CPS_A6
         public static Frm_RxGrp getInstance(FormMain father, DataApp tdata)
         {
             // Each call builds a new form as an MDI child of father.
-            Frm_RxGrp temp = new Frm_RxGrp(tdata);
-            temp.MdiParent = father;
-            return temp;
+            Frm_RxGrp frmRxGrp = new Frm_RxGrp(tdata);
+            frmRxGrp.MdiParent = father;
+            return frmRxGrp;
         }
         /// <summary>
         /// 显示当前收信组序号及总收信组数
         /// </summary>
         public void Displblprompt()
         {
-            string strTemp = "";
-            strTemp = this.tdata.RxGrpTotal.ToString();
+            string strTemp = this.tdata.RxGrpTotal.ToString();
             lbl_prompt.Text = posIdx.ToString() + " of " + strTemp;
             // With one group, all four navigation buttons are disabled; at either end, only the
             // buttons leading further that way are disabled.
@@ -390,8 +382,8 @@ namespace CPS_A6
         {
             if (this.tdata.RxGrpTotal < DatRxGrpInfo.Max_Rx_Grp_List_Cnt)
             {
-                FormMain obj = (FormMain)this.ParentForm;
-                obj.AddReceGrpData();
+                FormMain frmMain = (FormMain)this.ParentForm;
+                frmMain.AddReceGrpData();
                 // The last group is read after the add, so the new group is the one shown.
                 RecGrpDataDisp(this.tdata.RxGrpTotal - 1);
             }
@@ -404,9 +396,9 @@ namespace CPS_A6
             // The last remaining group can't be deleted.
             if (this.tdata.RxGrpTotal > 1)
             {
-                FormMain obj = (FormMain)this.ParentForm;
+                FormMain frmMain = (FormMain)this.ParentForm;
                 this.DelGrp_ReceGrp(pos);
-                obj.TreeShowRemove(NODETYPE.T_RXLIST, pos);
+                frmMain.TreeShowRemove(NODETYPE.T_RXLIST, pos);
                 FormMain.frmChn.RefreshRxGroupMenu();
                 // After a delete the previous group is shown, or the new first group if the first
                 // was deleted.
@@ -422,8 +414,8 @@ namespace CPS_A6
 
         private void tBox_RxGrpName_Leave(object sender, EventArgs e)
         {
-            int idx, pAddr;
-            FormMain obj = (FormMain)this.ParentForm;
+            int pAddr;
+            FormMain frmMain = (FormMain)this.ParentForm;
             // Names are looked up by physical slot, which can differ from the row shown;
             // GetpAddr_ByRowIdx maps one to the other through Cidx.
             pAddr = GetpAddr_ByRowIdx(posIdx - 1);//通过行索引获取实际物理地址
@@ -442,7 +434,7 @@ namespace CPS_A6
 
             else if (tBox_RxGrpName.Text != this.tdata.dataRxGrpInfor[pAddr].RgName)
             {
-                obj.TreeShow_NodeTextEdit(NODETYPE.T_RXLIST, tBox_RxGrpName.Text, posIdx - 1);
+                frmMain.TreeShow_NodeTextEdit(NODETYPE.T_RXLIST, tBox_RxGrpName.Text, posIdx - 1);
                 this.tdata.dataRxGrpInfor[pAddr].RgName = tBox_RxGrpName.Text;
 
             }

@@ -164,7 +164,7 @@ namespace CPS_A6
             0,
             0});
             this.Num_TxHangTime.Name = "Num_TxHangTime";
-            this.Num_TxHangTime.ValueChanged += new System.EventHandler(this.Num_SampleTime_ValueChanged);
+            this.Num_TxHangTime.ValueChanged += new System.EventHandler(this.Num_TxHangTime_ValueChanged);
             // 
             // label7
             // 

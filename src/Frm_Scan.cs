@@ -101,8 +101,7 @@ namespace CPS_A6
 
 		public void Displblprompt()
 		{
-			string str = "";
-			str = tdata.ScanTotal.ToString();
+			string str = tdata.ScanTotal.ToString();
 			lbl_prompt.Text = posIdx.ToString() + " of " + str ;
 
 			// With a single list, all navigation is disabled. Otherwise the backward and forward
@@ -149,7 +148,6 @@ namespace CPS_A6
         public void DelGrp_Scan(int pos)
         {
             int i, idx;
-            int posCnt = pos;
 
             // Channels hold a 1-based list number, with 0 meaning none. Deleting list 2 of 4
             // clears channels on 2 and renumbers 3 and 4 to 2 and 3, matching the compaction
@@ -168,7 +166,7 @@ namespace CPS_A6
 
             // This compacts the array by shifting later lists down one slot. The old last slot
             // keeps its entry but falls outside ScanTotal.
-            for (i = posCnt; i < (tdata.ScanTotal - 1); i++)
+            for (i = pos; i < (tdata.ScanTotal - 1); i++)
             {
                 tdata.dataScanInfor[i] = tdata.dataScanInfor[i + 1];
             }
@@ -492,7 +490,7 @@ namespace CPS_A6
             tdata.dataScanInfor[posIdx - 1].HangTime = (byte)(Convert.ToInt32(Num_HangTime.Value) / 500);
         }
 
-        private void Num_SampleTime_ValueChanged(object sender, EventArgs e)
+        private void Num_TxHangTime_ValueChanged(object sender, EventArgs e)
         {
             tdata.dataScanInfor[posIdx - 1].TxHangTime = (byte)(Convert.ToInt32(Num_TxHangTime.Value) / 500);
         }
@@ -588,7 +586,6 @@ namespace CPS_A6
         private void tBox_Scan_Leave(object sender, EventArgs e)
         {
             int i, pos;
-            int pos_old = 0;
             FormMain frmMain = (FormMain)MdiParent;    // still set when the box is left as the window closes
             pos = posIdx - 1;
 

@@ -151,8 +151,7 @@ namespace CPS_A6
         //更新索引指示
         public void Displblprompt()
         {
-            string total = "";
-            total = tdata.ZoneTotal.ToString();
+            string total = tdata.ZoneTotal.ToString();
             lbl_prompt.Text = posIdx.ToString() + " of " + total;
             // The single-zone case must be tested first. Otherwise posIdx 1 would equal ZoneTotal
             // 1 and the back buttons would be enabled.
@@ -241,7 +240,7 @@ namespace CPS_A6
         private void btn_ListDel_Click(object sender, EventArgs e)
         {
             FormMain father;
-            int temp = posIdx - 1;
+            int pos = posIdx - 1;
 
             // At least one zone is always kept.
             if (tdata.ZoneTotal > 1)
@@ -249,16 +248,16 @@ namespace CPS_A6
                 father = (FormMain)this.ParentForm;
 
                 //删除当前页数据,剩余数据左移一位
-                DelGrp_Zone(temp);
-                father.TreeShowRemove(NODETYPE.T_ZONE, temp);
+                DelGrp_Zone(pos);
+                father.TreeShowRemove(NODETYPE.T_ZONE, pos);
 
                 // Shows the previous zone. When the first zone was deleted, index 0 now holds the
                 // former second zone.
-                if (temp > 0)
+                if (pos > 0)
                 {
-                    temp -= 1;
+                    pos -= 1;
                 }
-                ZoneDataDisp(temp);
+                ZoneDataDisp(pos);
 
                 if (FormMain.frmGSet != null)
                 {
@@ -318,9 +317,9 @@ namespace CPS_A6
         //列表中添加按键
         private void btn_Add_Click(object sender, EventArgs e)
         {
-            int add;
+            int chID;
 
-            int what = listBox1.SelectedIndex;
+            int selIdx = listBox1.SelectedIndex;
             string str = string.Empty;
 
             if (listBox2.Items.Count >= DatZoneInfo.Zone_Max_Chn_Num)
@@ -333,10 +332,10 @@ namespace CPS_A6
             str = listBox1.Text;
 
             //获取地址
-            add = GetChnAddr_ByChnName(str);
+            chID = GetChnAddr_ByChnName(str);
 
             //写入数据
-            tdata.dataZoneInfor[posIdx - 1].SetChnID((listBox2.Items.Count), add);
+            tdata.dataZoneInfor[posIdx - 1].SetChnID((listBox2.Items.Count), chID);
             tdata.dataZoneInfor[posIdx - 1].ChnNum++;
 
             listBox2.Items.Add(str);
@@ -351,9 +350,9 @@ namespace CPS_A6
             {
                 // Keeps the selection at the same row, or moves it to the last row when the
                 // removed item was last.
-                if (what < listBox1.Items.Count)
+                if (selIdx < listBox1.Items.Count)
                 {
-                    listBox1.SelectedIndex = what;
+                    listBox1.SelectedIndex = selIdx;
                 }
                 else
                 {
@@ -372,32 +371,30 @@ namespace CPS_A6
         private void btn_Del_Click(object sender, EventArgs e)
         {
             int i;
-            int j;
-            int k;
+            int chID;
             string str = string.Empty;
-            int[] temp = null;
+            int[] chIDs = null;
 
-            int what = listBox2.SelectedIndex;
+            int selIdx = listBox2.SelectedIndex;
             str = listBox2.Text;
 
             //根据名称获得地址
-            j = GetChnAddr_ByChnName(str);
+            chID = GetChnAddr_ByChnName(str);
 
             //获取当前组中的成员
             for (i = 0; i < listBox2.Items.Count; i++)
             {
-                if (tdata.dataZoneInfor[posIdx - 1].GetChnID(i) == j)
+                if (tdata.dataZoneInfor[posIdx - 1].GetChnID(i) == chID)
                 {
                     break;
                 }
             }
 
             //数据左移一位
-            k = i;
-            for (i = k; i < listBox2.Items.Count; i++)
+            for (; i < listBox2.Items.Count; i++)
             {
-                j = tdata.dataZoneInfor[posIdx - 1].GetChnID(i + 1);
-                tdata.dataZoneInfor[posIdx - 1].SetChnID(i, j);
+                chID = tdata.dataZoneInfor[posIdx - 1].GetChnID(i + 1);
+                tdata.dataZoneInfor[posIdx - 1].SetChnID(i, chID);
             }
 
             tdata.dataZoneInfor[posIdx - 1].SetChnID((i - 1), 0);
@@ -408,23 +405,23 @@ namespace CPS_A6
             listBox2.Items.Remove(str);
 
             //对列表重新排序
-            temp = new int[listBox1.Items.Count];
+            chIDs = new int[listBox1.Items.Count];
             for (i = 0; i < listBox1.Items.Count; i++)
             {
-                temp[i] = GetChnAddr_ByChnName(listBox1.Items[i].ToString());
+                chIDs[i] = GetChnAddr_ByChnName(listBox1.Items[i].ToString());
             }
 
-            Array.Sort(temp);
+            Array.Sort(chIDs);
             for (i = 0; i < listBox1.Items.Count; i++)
             {
-                listBox1.Items[i] = tdata.dataChnInfor[temp[i]].ChnName;
+                listBox1.Items[i] = tdata.dataChnInfor[chIDs[i]].ChnName;
             }
 
             if (listBox2.Items.Count > 1)
             {
-                if (listBox2.Items.Count > what)
+                if (listBox2.Items.Count > selIdx)
                 {
-                    listBox2.SelectedIndex = what;
+                    listBox2.SelectedIndex = selIdx;
                 }
                 else
                 {

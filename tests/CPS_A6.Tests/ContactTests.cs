@@ -48,7 +48,7 @@ namespace CPS_A6.Tests
             grid.EditMode = DataGridViewEditMode.EditProgrammatically;
             grid.CurrentCell = grid.Rows[row].Cells[col];
             grid.Rows[row].Cells[col].Value = value;
-            Ui.Call(pb, "PbkGridView_CellEndEdit", grid, new DataGridViewCellEventArgs(col, row));
+            Ui.Call(pb, "PhoneView_CellEndEdit", grid, new DataGridViewCellEventArgs(col, row));
         }
 
         internal static void Delete(Frm_Pbook pb, int row)
