@@ -210,9 +210,9 @@ namespace CPS_A6
                 }
                 else
                 {
-                    int num = this.GetChnAddr_ByChnName(this.coBox_RlyChn.Items[this.coBox_RlyChn.SelectedIndex].ToString());
+                    int chnAddr = this.GetChnAddr_ByChnName(this.coBox_RlyChn.Items[this.coBox_RlyChn.SelectedIndex].ToString());
                     // Stored as channel address + 1, so 0 stays free to mean none.
-                    this.tdata.dataEmergInfor[posIdx - 1].ReplyChn = (ushort) (num + 1);
+                    this.tdata.dataEmergInfor[posIdx - 1].ReplyChn = (ushort) (chnAddr + 1);
                 }
                 this.ControlDisp();
             }
@@ -224,8 +224,6 @@ namespace CPS_A6
         /// </summary>
         public void DelGrp_Emerg(int pos)
         {
-            int num = 0;
-            num = pos;
             // Channels refer to a list by one-based number. A link to the deleted list becomes
             // 0 (none), and later links drop by one to follow the shift below. For
             // example, deleting list 2 of 4 turns 2 into 0, 3 into 2 and 4 into 3.
@@ -241,7 +239,7 @@ namespace CPS_A6
                     this.tdata.dataChnInfor[i].Emerglist--;
                 }
             }
-            for (int i = num; i < (this.tdata.EmergTotal - 1); i++)
+            for (int i = pos; i < (this.tdata.EmergTotal - 1); i++)
             {
                 this.tdata.dataEmergInfor[i] = this.tdata.dataEmergInfor[i + 1];
             }
@@ -250,8 +248,7 @@ namespace CPS_A6
 
         public void Displblprompt()
         {
-            string str = "";
-            str = this.tdata.EmergTotal.ToString();
+            string str = this.tdata.EmergTotal.ToString();
             this.lbl_prompt.Text = posIdx.ToString() + " of " + str;
             // With a single profile all four navigation buttons are off. Otherwise the buttons
             // follow whether the position is first or last.
@@ -330,28 +327,28 @@ namespace CPS_A6
 
         private int GetChnAddr_ByChnName(string name)
         {
-            int num = 0;
-            for (num = 0; num < DatChannelInfo.Max_Chn_Num; num++)
+            int addr = 0;
+            for (addr = 0; addr < DatChannelInfo.Max_Chn_Num; addr++)
             {
-                if ((this.tdata.dataChnInfor[num].ChanIndex != 0xffff) && (this.tdata.dataChnInfor[num].ChnName == name))
+                if ((this.tdata.dataChnInfor[addr].ChanIndex != 0xffff) && (this.tdata.dataChnInfor[addr].ChnName == name))
                 {
                     break;
                 }
             }
-            return num;
+            return addr;
         }
 
         private int GetpAddr_ByRowIdx(int idx)
         {
-            int num = 0;
-            for (num = 0; num < 0x20; num++)
+            int addr = 0;
+            for (addr = 0; addr < DatEmergInfo.Max_Emerg_Sys_Num; addr++)
             {
-                if ((this.tdata.dataEmergInfor[num].ExgName != "") && (this.tdata.dataEmergInfor[num].Cidx == idx))
+                if ((this.tdata.dataEmergInfor[addr].ExgName != "") && (this.tdata.dataEmergInfor[addr].Cidx == idx))
                 {
                     break;
                 }
             }
-            return num;
+            return addr;
         }
 
         public static Frm_Emerg getInstance(FormMain father, DataApp tdata)
@@ -564,11 +561,11 @@ namespace CPS_A6
         private void tBox_Exig_Leave(object sender, EventArgs e)
         {
             FormMain parentForm = (FormMain) base.MdiParent;    // still set when the box is left as the window closes
-            int num2 = posIdx - 1;
+            int pos = posIdx - 1;
             // An empty name is refused and the stored name is restored.
             if (this.tBox_Exig.Text == "")
             {
-                this.tBox_Exig.Text = this.tdata.dataEmergInfor[num2].ExgName;
+                this.tBox_Exig.Text = this.tdata.dataEmergInfor[pos].ExgName;
             }
             else
             {
@@ -588,7 +585,7 @@ namespace CPS_A6
                 }
                 // The tree node is renamed before the profile itself.
                 parentForm.TreeShow_NodeTextEdit(NODETYPE.T_EMERG, this.tBox_Exig.Text, posIdx - 1);
-                this.tdata.dataEmergInfor[num2].ExgName = this.tBox_Exig.Text;
+                this.tdata.dataEmergInfor[pos].ExgName = this.tBox_Exig.Text;
             }
         }
     }

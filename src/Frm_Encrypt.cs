@@ -161,10 +161,10 @@ namespace CPS_A6
 
         private void Cells_KeyPress(object sender, KeyPressEventArgs e)
         {
-            this.ChDataView_KeyPress(e, this.dgvTxt);
+            this.HexKey_KeyPress(e, this.dgvTxt);
         }
 
-        private void ChDataView_KeyPress(KeyPressEventArgs e, DataGridViewTextBoxEditingControl dgvTxt)
+        private void HexKey_KeyPress(KeyPressEventArgs e, DataGridViewTextBoxEditingControl dgvTxt)
         {
             // Only digits, backspace and A to F pass. MaxInputLength caps the key at 8 characters.
             if (((e.KeyChar >= '0') && (e.KeyChar <= '9')) || (e.KeyChar == '\b') || ((e.KeyChar >= 'A') && (e.KeyChar <= 'F')))

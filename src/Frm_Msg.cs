@@ -21,8 +21,7 @@ namespace CPS_A6
 		private IContainer components = null;
 		private void InitializeComponent()
 		{
-			DataGridViewCellStyle dataGridViewCellStyle;
-			dataGridViewCellStyle = new DataGridViewCellStyle();
+			DataGridViewCellStyle dataGridViewCellStyle = new DataGridViewCellStyle();
 			System.ComponentModel.ComponentResourceManager componentResourceManager = new System.ComponentModel.ComponentResourceManager(typeof(Frm_Msg));
 			DataGridViewCellStyle dataGridViewCellStyle2 = new DataGridViewCellStyle();
 			DataGridViewCellStyle dataGridViewCellStyle3 = new DataGridViewCellStyle();
@@ -154,20 +153,10 @@ namespace CPS_A6
 			if (this.tdata.MsgTotal > 0)
 			{
 				this.MsgGridView.Rows.Add(this.tdata.MsgTotal);
-				int num = 0;
-				while (true)
+				for (int row = 0; row < this.tdata.MsgTotal; row++)
 				{
-					if (num >= this.tdata.MsgTotal)
-					{
-						break;
-					}
-					this.MsgGridView.Rows[num].Cells[0].Value = this.tdata.dataMsgInfo[num].Index;
-					this.MsgGridView.Rows[num].Cells[1].Value = this.tdata.dataMsgInfo[num].MsgCont;
-					num++;
-					if (num == this.tdata.MsgTotal)
-					{
-						break;
-					}
+					this.MsgGridView.Rows[row].Cells[0].Value = this.tdata.dataMsgInfo[row].Index;
+					this.MsgGridView.Rows[row].Cells[1].Value = this.tdata.dataMsgInfo[row].MsgCont;
 				}
 				// The delete button is only enabled here when there is more than one message, and
 				// this method never disables it.
@@ -185,13 +174,12 @@ namespace CPS_A6
 		/// </summary>
 		private int GetNewMsgAddr()
 		{
-			int num = 1;
-			num = 1;
-			while (num <= tdata.MsgTotal)
+			int msgNo = 1;
+			while (msgNo <= tdata.MsgTotal)
 			{
-				if (num != tdata.dataMsgInfo[num - 1].Index)
+				if (msgNo != tdata.dataMsgInfo[msgNo - 1].Index)
 				{
-					for (int i = tdata.MsgTotal; i >= num; i--)
+					for (int i = tdata.MsgTotal; i >= msgNo; i--)
 					{
 						tdata.dataMsgInfo[i].Index = tdata.dataMsgInfo[i - 1].Index;
 						tdata.dataMsgInfo[i].Len = tdata.dataMsgInfo[i - 1].Len;
@@ -199,56 +187,51 @@ namespace CPS_A6
 					}
 					break;
 				}
-				num++;
+				msgNo++;
 			}
-			return num;
+			return msgNo;
 		}
 		private void MsgGridView_CellEndEdit(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
 		{
-			int currentCellAddress;
-			string text = "";
-			currentCellAddress = this.MsgGridView.CurrentCell.RowIndex;
+			int rowIndex = this.MsgGridView.CurrentCell.RowIndex;
 			// A cleared cell (null, or "" under Mono) gets back the stored text instead of saving it.
-			if (string.IsNullOrEmpty(this.MsgGridView.Rows[currentCellAddress].Cells[1].Value as string))
+			if (string.IsNullOrEmpty(this.MsgGridView.Rows[rowIndex].Cells[1].Value as string))
 			{
-				this.MsgGridView.Rows[currentCellAddress].Cells[1].Value = this.tdata.dataMsgInfo[currentCellAddress].MsgCont;
+				this.MsgGridView.Rows[rowIndex].Cells[1].Value = this.tdata.dataMsgInfo[rowIndex].MsgCont;
 			}
 			else
 			{
-				text = this.MsgGridView.Rows[currentCellAddress].Cells[1].Value.ToString();
+				string text = this.MsgGridView.Rows[rowIndex].Cells[1].Value.ToString();
 				// Len counts bytes in the system default code page and is cast to byte.
-				this.tdata.dataMsgInfo[currentCellAddress].Len = (byte)System.Text.Encoding.Default.GetBytes(text).Length;
-				this.tdata.dataMsgInfo[currentCellAddress].MsgCont = text;
+				this.tdata.dataMsgInfo[rowIndex].Len = (byte)System.Text.Encoding.Default.GetBytes(text).Length;
+				this.tdata.dataMsgInfo[rowIndex].MsgCont = text;
 			}
 		}
 		private void AddMsg_Click(object sender, System.EventArgs e)
 		{
-			string text = string.Empty;
-			int num = 0;
-			int num2 = this.tdata.MsgTotal;
 			// Once the list is full, the button is disabled without adding anything.
-			if (num2 < DatMsgInfo.Max_ShortMsg_List_Len)
+			if (this.tdata.MsgTotal < DatMsgInfo.Max_ShortMsg_List_Len)
 			{
-				num = this.GetNewMsgAddr();
+				int msgNo = this.GetNewMsgAddr();
 				// Key Message values are row numbers: rows from the new one on move down one.
 				for (int i = 0; i < 5; i++)
 				{
-					if (this.tdata.dataPushTalk[i].CallType == 1 && this.tdata.dataPushTalk[i].Message >= num)
+					if (this.tdata.dataPushTalk[i].CallType == 1 && this.tdata.dataPushTalk[i].Message >= msgNo)
 					{
 						this.tdata.dataPushTalk[i].Message++;
 					}
 				}
-				text = "Message " + num.ToString();
-				// Slot num - 1 is the one emptied by GetNewMsgAddr.
-				this.tdata.dataMsgInfo[num - 1].Index = (byte)num;
-				this.tdata.dataMsgInfo[num - 1].Len = (byte)System.Text.Encoding.Default.GetBytes(text).Length;
-				this.tdata.dataMsgInfo[num - 1].MsgCont = text;
+				string text = "Message " + msgNo.ToString();
+				// Slot msgNo - 1 is the one emptied by GetNewMsgAddr.
+				this.tdata.dataMsgInfo[msgNo - 1].Index = (byte)msgNo;
+				this.tdata.dataMsgInfo[msgNo - 1].Len = (byte)System.Text.Encoding.Default.GetBytes(text).Length;
+				this.tdata.dataMsgInfo[msgNo - 1].MsgCont = text;
 				this.tdata.MsgTotal++;
-				num2 = num - 1;
-				this.MsgGridView.Rows.Insert(num2, 1);
-				this.MsgGridView.Rows[num2].Cells[0].Value = num;
-				this.MsgGridView.Rows[num2].Cells[1].Value = text;
-				this.MsgGridView.CurrentCell = this.MsgGridView.Rows[num2].Cells[0];
+				int row = msgNo - 1;
+				this.MsgGridView.Rows.Insert(row, 1);
+				this.MsgGridView.Rows[row].Cells[0].Value = msgNo;
+				this.MsgGridView.Rows[row].Cells[1].Value = text;
+				this.MsgGridView.CurrentCell = this.MsgGridView.Rows[row].Cells[0];
 				this.DelMsg.Enabled = true;
 				return;
 			}
@@ -281,25 +264,21 @@ namespace CPS_A6
 		}
 		private void DelMsg_Click(object sender, System.EventArgs e)
 		{
-			int num = 0;
-			int currentCellAddress = 0;
-			int num2 = 0;
-			int msgTotal = this.tdata.MsgTotal;
-			if (msgTotal >= 1)
+			if (this.tdata.MsgTotal >= 1)
 			{
-				currentCellAddress = this.MsgGridView.CurrentCell.RowIndex;
+				int rowIndex = this.MsgGridView.CurrentCell.RowIndex;
 				// Keys are updated from the row index before the entries are shifted.
-				this.UpDate_KeySetMsgData(currentCellAddress);
+				this.UpDate_KeySetMsgData(rowIndex);
 				// Index travels with its entry, so the remaining numbers can keep a gap that a
 				// later add fills.
-				for (num = currentCellAddress; num < this.tdata.MsgTotal - 1; num++)
+				for (int i = rowIndex; i < this.tdata.MsgTotal - 1; i++)
 				{
-					this.tdata.dataMsgInfo[num].MsgCont = this.tdata.dataMsgInfo[num + 1].MsgCont;
-					this.tdata.dataMsgInfo[num].Len = this.tdata.dataMsgInfo[num + 1].Len;
-					this.tdata.dataMsgInfo[num].Index = this.tdata.dataMsgInfo[num + 1].Index;
+					this.tdata.dataMsgInfo[i].MsgCont = this.tdata.dataMsgInfo[i + 1].MsgCont;
+					this.tdata.dataMsgInfo[i].Len = this.tdata.dataMsgInfo[i + 1].Len;
+					this.tdata.dataMsgInfo[i].Index = this.tdata.dataMsgInfo[i + 1].Index;
 				}
 				this.tdata.MsgTotal--;
-				this.MsgGridView.Rows.RemoveAt(currentCellAddress);
+				this.MsgGridView.Rows.RemoveAt(rowIndex);
 				this.AddMsg.Enabled = true;
 				return;
 			}
